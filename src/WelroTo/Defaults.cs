@@ -77,6 +77,14 @@ namespace WelroTo
 		}
 
 		#region Connections
+		/// <summary>
+		/// The connection type chosen on the Connections page.
+		/// </summary>
+		public Connection Connection
+		{
+			get { return (Connection)Enum.Parse(typeof(Connection), Get("Connection", Connection.Serial)); }
+			set { Set("Connection", value); }
+		}
 		public string ComPort
 		{
 			get { return Get("ComPort", string.Empty); }

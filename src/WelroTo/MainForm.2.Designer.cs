@@ -7,7 +7,6 @@ namespace WelroTo
 
     using EvnoTra.Controls;
 
-    using Org.DomesticShrew.SkinCrafter;
 
     internal partial class MainForm
     {

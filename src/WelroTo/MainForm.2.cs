@@ -9,7 +9,6 @@ namespace WelroTo
     using System.ComponentModel;
     using EvnoTra.Connections;
     using EvnoTra.Controls;
-    using EvnoTra.Controls.Graph;
     using EvnoTra.Controls.Utils;
     using EvnoTra.Preset;
     using EvnoTra.Utils;

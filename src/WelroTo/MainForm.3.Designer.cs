@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using WelroTo.Controls;
 
 namespace WelroTo
 {

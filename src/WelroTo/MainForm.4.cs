@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using EvnoTra.Connections;
-using EvnoTra.Controls.Tabs;
 using EvnoTra.Controls.Utils;
 using EvnoTra.Protocol;
 using EvnoTra.Utils;

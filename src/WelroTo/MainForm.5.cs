@@ -519,7 +519,7 @@ namespace WelroTo {
             // date, so opening the wizard repeatedly does not repeat a slow transfer.
             if(coms.Connected && p_control.EasyUploadRequired()) {
                 this.Cursor = Cursors.WaitCursor;
-                wait_form = new WaitForm("Initialising Daypart Wizard. This\nmay take a minute or two...");
+                wait_form = new IpWaitForm("Initialising Daypart Wizard. This\nmay take a minute or two...", null);
                 // setup thread
                 Thread t1 = new Thread(new ThreadStart(DoEasyUpload));
                 // Marked background so a stuck upload cannot keep the process alive after the main

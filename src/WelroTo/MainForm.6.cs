@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using EvnoTra.CommClasses;
 using EvnoTra.Controls;
-using RemoteProtocolParser;
-using SkinCrafter;
-using PacketEnumerations=RemoteProtocolParser.PacketEnumerations;
 using Point=System.Drawing.Point;
 
 namespace WelroTo

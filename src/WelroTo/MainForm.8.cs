@@ -3,9 +3,7 @@ using System.Windows.Forms;
 
 using EvnoTra.Connections;
 using EvnoTra.Controls;
-using EvnoTra.FilesIO;
 using EvnoTra.Preset;
-using EvnoTra.Settings;
 using EvnoTra.Utils;
 
 namespace WelroTo

@@ -6,17 +6,9 @@ using EvnoTra;
 using EvnoTra.Controls;
 using EvnoTra.Controls.Utils;
 using EvnoTra.Connections;
-using EvnoTra.Controllers;
-using EvnoTra.Data;
-using EvnoTra.Data.LimiterTypes;
-using EvnoTra.Data.AgcTypes;
 using EvnoTra.Preset;
-using EvnoTra.Preset.DataTypes;
-using EvnoTra.Preset.Processors;
 using EvnoTra.Utils;
-using EvnoTra.Utils.Threading;
 using WelroTo.Properties;
-using WelroTo.Forms;
 
 namespace WelroTo
 {
@@ -27,74 +19,6 @@ namespace WelroTo
         /// message Windows actually sends.
         /// </summary>
         private const int WM_SETCURSOR = 0x0020;
-
-        /// <summary>
-        /// These delegate types fix the signatures of the public callback fields below. A change to
-        /// any parameter list must be matched by every method assigned to that field and every
-        /// caller that invokes it.
-        /// </summary>
-        public delegate void UpdateBarsDelegate(MeterData data);
-        /// <summary>
-        /// The status value, the display text and the colour travel together, so a single call
-        /// updates every part of the status display at once.
-        /// </summary>
-        public delegate void UpdateStatusDelegate(DSPStatus status, string statusString, 
-                                                  Color color);
-        public delegate void UpdateConnectButtonDelegate(bool enable);
-        /// <summary>
-        /// When clear is true, the existing log list is presumably reset before the items in
-        /// collection are added.
-        /// </summary>
-        public delegate void UpdateLogsDelegate(bool clear, 
-                                                ComboBox.ObjectCollection collection);
-        /// <summary>
-        /// Positional booleans: expert, newlog and clear must be passed in exactly this order.
-        /// Swapping two of them still compiles but silently changes behaviour.
-        /// </summary>
-        public delegate void UpdateLogsLabelDelegate(string title, int index, int count, 
-                                                     bool expert, bool newlog, bool clear);
-        /// <summary>
-        /// Six positional arguments, four of them booleans. Callers must keep the order logTime,
-        /// line, newlog, clear, expert, getLine, because the compiler cannot catch a swap between
-        /// bool parameters.
-        /// </summary>
-        public delegate void UpdateLogsTextBoxDelegate(DateTime logTime, string line, 
-                                                       bool newlog, bool clear, bool expert,
-                                                       bool getLine);
-        public delegate void RewriteLogsTextBoxDelegate();
-        public delegate void UpdateLogsComboBoxDelegate(int selectedIndex);
-        public delegate void BlanketErrorDelegate(string location);
-        public delegate void UpdateComMessageDelegate(string msg);
-        public delegate void UpdateLogoutDelegate(bool admin);
-        public delegate void UpdateUndoStackDelegate(bool enabled);
-        public delegate void UpdateLoginDelegate(string msg, bool admin);
-        public delegate void UpdateTimeoutDelegate(int msecs);
-        public delegate void UpdateControlsDelegate(bool viewable, bool renderable);
-        /// <summary>
-        /// The four int values are passed positionally in the order pvalue, rvalue, agpvalue,
-        /// agrvalue. Reordering them at a call site would load each value into the wrong slot
-        /// without any error.
-        /// </summary>
-        public delegate void UpdateMultiValueListDelegate(MultiValueList list, bool independent, bool compress,
-                                           int pvalue, int rvalue, int agpvalue, int agrvalue, bool locale);
-        public delegate void UpdateMultiValueItemDelegate(MultiValueItem item, int value);
-        public delegate void UpdateFactoryButtonTextDelegate(string text, int item);
-        public delegate void UpdateVersionTextDelegate();
-        public delegate void UpdateDaypartListDelegate(string[] data);
-        /// <summary>
-        /// Despite the "Upload" prefix, this delegate type is held in the uploadEasyModeList field
-        /// alongside the update callbacks. Use the name exactly as it stands when searching for
-        /// callers.
-        /// </summary>
-        public delegate void UploadEasyModeListDelegate(int radioIndex);
-        public delegate void ResetCursorDelegate();
-        public delegate void UpdateIpAddressesDelegate(string[] data);
-        public delegate void UpdateModemTextDelegate(string newtext, Color col);
-        /// <summary>
-        /// The countdown takes a second count and a mode selector as separate ints. Callers must
-        /// not swap the two.
-        /// </summary>
-        public delegate void ComsCountdownDelegate(int sec, int mode);
 
         /// <summary>
         /// These delegate instances are public so that objects outside the form can call back into
@@ -271,7 +195,7 @@ namespace WelroTo
         /// Wait dialogs for the three connection kinds, held as fields so the form can close or
         /// update them after they are shown.
         /// </summary>
-        private WaitForm wait_form;
+        private IpWaitForm wait_form;
         private EvnoTra.Controls.IpWaitForm ip_form;
         private ModemWaitForm modem_form;
 

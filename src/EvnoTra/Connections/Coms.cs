@@ -909,7 +909,7 @@ namespace EvnoTra.Connections
         if (coms != null && Connected)
         {
             string esctime = ModemDefaultSettings.Instance.DefaultEscape;
-            string hangup = ModemDefaultSettings.Instance.DefaultHangup;
+            string hangup = Defaults.Instance.ModemHangup;
             string computer_okay = ModemDefaultSettings.Instance.DefaultOkay;
             string[] errors_setup = ModemDefaultSettings.Instance.SetupErrors;
 

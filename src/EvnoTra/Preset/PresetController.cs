@@ -234,7 +234,7 @@ namespace EvnoTra.Preset
         /// <summary>
         /// Swaps preset list and relevant variables
         /// </summary>
-        /// <param name="swap_presets">if Yes, swaps the factory presets also</param>
+        /// <param name="swap_presets">if True, swaps the factory presets also</param>
         public void SwapMode( SwapPresets swap_presets )
         {
             // clear the preset lists and swap the mode between expert and easy
@@ -265,7 +265,7 @@ namespace EvnoTra.Preset
                 Defaults.Instance.CurrentMode = ModeType.Easy;
             }
             // and finally read in the factory presets
-            if( swap_presets == SwapPresets.Yes )
+            if( swap_presets == SwapPresets.True )
             {
                 SwapFactoryPresets();
             }

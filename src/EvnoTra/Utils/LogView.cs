@@ -195,8 +195,9 @@ namespace EvnoTra.Utils
                     string label = string.Empty;
                     string log = string.Empty;
                     bool error = false;
-                    // Entry 0 is this session, so stored log k sits at combobox entry k + 1.
-                    int count = i - 1;
+                    // Entry 0 is this session and the stored logs follow newest first, so entry i
+                    // holds stored log GetCount - i.
+                    int count = auditLog.GetCount - i;
 
                     if (count > -1 && count < auditLog.GetCount)
                     {

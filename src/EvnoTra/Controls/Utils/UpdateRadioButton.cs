@@ -23,7 +23,7 @@ namespace EvnoTra.Controls.Utils
 
 		private NumberStyles int_style=NumberStyles.Integer;
 
-		public UpdateRadioButton(MainForm form, Coms coms, LastRadioButton lastbutton, SuspendUpdate suspend, string parameter, object[] buttons)
+		public UpdateRadioButton(MainForm form, Coms coms, LastRadioButton lastbutton, SuspendUpdate suspend, string parameter, params object[] buttons)
 		{
 			this.form=form;
 			this.coms=coms;

@@ -1,0 +1,163 @@
+using System;
+using System.IO.Ports;
+using System.Threading;
+
+using EvnoTra.Utils;
+using WelroTo;
+
+namespace EvnoTra.Connections
+{
+    /// <summary>
+    /// The serial (USB, modem or update) link, 8N1 at Defaults.BaudRate. A modem connection uses
+    /// Defaults.ModemComPort; the others use Defaults.ComPort.
+    /// Every failure is thrown as MasterException with the cause inside. TimoutFired is raised when
+    /// nothing has been read for one read timeout and no read is waiting.
+    /// </summary>
+    class SerialComs : IComs
+    {
+        private int timeout;
+        private int reading;
+        private SerialPort port;
+        private Timer timer;
+
+        public event EventHandler TimoutFired;
+
+        public SerialComs(int timeout)
+        {
+            this.timeout = timeout;
+            this.timer = new Timer(Fire);
+        }
+
+        public void Open()
+        {
+            Do("SerialComs.Open", delegate
+            {
+                string name = Defaults.Instance.Connection == Connection.Modem ? Defaults.Instance.ModemComPort : Defaults.Instance.ComPort;
+                port = new SerialPort(name, Defaults.Instance.BaudRate, Parity.None, 8, StopBits.One);
+                port.ReadTimeout = timeout;
+                port.WriteTimeout = timeout;
+                port.Open();
+            });
+            ResetTimer();
+        }
+
+        public bool StopConnect()
+        {
+            Close();
+            return true;
+        }
+
+        public void SetTimeout(int time)
+        {
+            port.ReadTimeout = time;
+        }
+
+        public void ResetTimeout()
+        {
+            port.ReadTimeout = timeout;
+        }
+
+        public void StopTimer()
+        {
+            timer.Change(Timeout.Infinite, Timeout.Infinite);
+        }
+
+        public char ReadChar()
+        {
+            return Read("SerialComs.ReadChar", delegate { return (char)port.ReadChar(); });
+        }
+
+        public string ReadExisting()
+        {
+            return Read("SerialComs.ReadExisting", delegate { return port.ReadExisting(); });
+        }
+
+        public string ReadLine()
+        {
+            return Read("SerialComs.ReadLine", delegate { return port.ReadLine(); });
+        }
+
+        /// <summary>
+        /// Returns the text before pattern and drops the pattern.
+        /// </summary>
+        public string ReadTo(string pattern)
+        {
+            return Read("SerialComs.ReadTo", delegate { return port.ReadTo(pattern); });
+        }
+
+        /// <summary>
+        /// Writes the message and the device's end of line, a carriage return.
+        /// </summary>
+        public void WriteLine(string message)
+        {
+            WriteString(message + "\r");
+        }
+
+        public void WriteString(string message)
+        {
+            Do("SerialComs.Write", delegate { port.Write(message); });
+        }
+
+        public void Close()
+        {
+            StopTimer();
+            if (port != null)
+            {
+                port.Close();
+            }
+        }
+
+        public void Dispose()
+        {
+            Close();
+            timer.Dispose();
+        }
+
+        private T Read<T>(string location, Func<T> read)
+        {
+            Interlocked.Increment(ref reading);
+            try
+            {
+                return read();
+            }
+            catch (Exception e)
+            {
+                throw new MasterException(location, e);
+            }
+            finally
+            {
+                Interlocked.Decrement(ref reading);
+                ResetTimer();
+            }
+        }
+
+        private void Do(string location, Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                throw new MasterException(location, e);
+            }
+        }
+
+        private void ResetTimer()
+        {
+            try
+            {
+                timer.Change(port.ReadTimeout, Timeout.Infinite);
+            }
+            catch (Exception) { }
+        }
+
+        private void Fire(object state)
+        {
+            if (reading == 0 && TimoutFired != null)
+            {
+                TimoutFired(this, EventArgs.Empty);
+            }
+        }
+    }
+}

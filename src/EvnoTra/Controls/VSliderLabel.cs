@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace EvnoTra.Controls
+{
+	/// <summary>
+	/// The scale beside a vertical track bar: Ticks marks from YPositionFirst (MaximumValue, the
+	/// top of the bar) down to YPositionLast (MinimumValue), labelled as HSliderLabel does.
+	/// </summary>
+	internal class VSliderLabel : Control
+	{
+		public enum LabelTypes { Numbered, AgcSlope }
+		public enum TickTypes { AllTickMarks, HalfTickMarks }
+
+		public LabelTypes LabelType { get; set; }
+		public TickTypes TickType { get; set; }
+		public int MinimumValue { get; set; }
+		public int MaximumValue { get; set; }
+		public int Ticks { get; set; }
+		public int YPositionFirst { get; set; }
+		public int YPositionLast { get; set; }
+
+		public VSliderLabel()
+		{
+			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint
+				| ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (Ticks < 2)
+			{
+				return;
+			}
+			Color colour = Enabled ? ForeColor : SystemColors.GrayText;
+			using (Brush brush = new SolidBrush(colour))
+			using (Pen pen = new Pen(colour))
+			{
+				for (int i = 0; i < Ticks; i++)
+				{
+					// Tick 0 is the top, which is the maximum; the text's middle is on the tick.
+					int y = YPositionFirst + i * (YPositionLast - YPositionFirst) / (Ticks - 1);
+					int mid = y + Font.Height / 2;
+					e.Graphics.DrawLine(pen, Width - 4, mid, Width - 1, mid);
+					string text = HSliderLabel.TickText(null, TickType == TickTypes.HalfTickMarks, MaximumValue, MinimumValue, Ticks, i);
+					float width = e.Graphics.MeasureString(text, Font).Width;
+					e.Graphics.DrawString(text, Font, brush, Math.Max(0, Width - 5 - width), y);
+				}
+			}
+		}
+	}
+}
