@@ -136,6 +136,14 @@ namespace WelroTo
 		{
 			get { return GetInt("UpdateTimeout", 10000); }
 		}
+		/// <summary>
+		/// How long a session may go without a command before it is about to time out, in ms.
+		/// </summary>
+		public int SessionTimeout
+		{
+			get { return GetInt("SessionTimeout", 600000); }
+			set { Set("SessionTimeout", value); }
+		}
 		#endregion
 
 		#region Modem AT strings

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,8 +14,41 @@ namespace WelroTo.Tests
     /// <summary>
     /// Reaches the form's private controls and pumps its messages while a worker thread works.
     /// </summary>
+    /// <summary>
+    /// The main window as Program.Main makes it; disposing closes it as the user does, which ends
+    /// the session.
+    /// </summary>
+    sealed class Window : IDisposable
+    {
+        public readonly MainForm Form = FormHelpers.OpenMainForm();
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+
     static class FormHelpers
     {
+        /// <summary>
+        /// Runs a test on a thread of its own, as the program runs its window on the main thread,
+        /// which MainForm names. Its failure is the test's.
+        /// </summary>
+        public static void OnNewThread(Action test)
+        {
+            Exception failure = null;
+            System.Threading.Thread thread = new System.Threading.Thread(delegate ()
+            {
+                try { test(); }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null) {throw new Exception(failure.Message, failure);}
+        }
+
         /// <summary>
         /// The Lib folder that the build copies beside the test assembly.
         /// </summary>
@@ -77,6 +112,46 @@ namespace WelroTo.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+    
+        /// <summary>
+        /// Connects over TCP/IP from the Connections page, as a user does, with the mode already
+        /// chosen so that the first-run wizard stays closed.
+        /// </summary>
+        public static void ConnectTcp(MainForm form, StandIn device, EvnoTra.Utils.ModeType mode = EvnoTra.Utils.ModeType.Expert)
+        {
+            Defaults.Instance.CurrentMode = mode;
+            Get<RadioButton>(form, "connectIPRadioButton").Checked = true;
+            Get<TextBox>(form, "ipAddressTextBox").Text = "127.0.0.1";
+            Get<TextBox>(form, "portAddressTextBox").Text = device.Port.ToString();
+            Get<Button>(form, "connect_btn").PerformClick();
+            Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), "connect failed: " + Get<Label>(form, "statusLabel").Text);
+        }
+    
+        /// <summary>
+        /// Logs in from the Login page with the stand-in's user password.
+        /// </summary>
+        public static void Login(MainForm form, string password = "SECRET1")
+        {
+            ShowPage(form, "Login");
+            Get<TextBox>(form, "loginTextBox").Text = password;
+            Get<Button>(form, "loginButton").PerformClick();
+            Assert.True(Until(() => Get<Label>(form, "logcheckLabel").Text == "Logged-in"), "login failed: " + Get<Label>(form, "statusLabel").Text);
+        }
+    
+        /// <summary>
+        /// Selects the menu node with this text, which shows its page.
+        /// </summary>
+        public static void ShowPage(MainForm form, string text)
+        {
+            TreeView menu = Get<TreeView>(form, "menuList");
+            menu.SelectedNode = Nodes(menu.Nodes).First(n => n.Text == text);
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
         }
     }
 }

@@ -10,18 +10,22 @@ namespace WelroTo.Tests
         [Fact]
         public void MainWindowOpensWithMenuAndShowsNotConnected()
         {
-            using (MainForm form = OpenMainForm())
+            OnNewThread(() =>
             {
-                TreeView menu = Get<TreeView>(form, "menuList");
-                Assert.Contains("Connections", menu.Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.Equal("Not Connected", Get<Label>(form, "statusLabel").Text);
-                Assert.Equal("Connect", Get<Button>(form, "connect_btn").Text);
+                using (Window window = new Window())
+                {
+                    MainForm form = window.Form;
+                    TreeView menu = Get<TreeView>(form, "menuList");
+                    Assert.Contains("Connections", menu.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                    Assert.Equal("Not Connected", Get<Label>(form, "statusLabel").Text);
+                    Assert.Equal("Connect", Get<Button>(form, "connect_btn").Text);
 
-                menu.SelectedNode = menu.Nodes.Cast<TreeNode>().First(n => n.Text == "Logs");
-                Application.DoEvents();
-                Assert.True(Get<GroupBox>(form, "GBLogs").Visible);
-                Assert.False(Get<GroupBox>(form, "GBConnections").Visible);
-            }
+                    menu.SelectedNode = menu.Nodes.Cast<TreeNode>().First(n => n.Text == "Logs");
+                    Application.DoEvents();
+                    Assert.True(Get<GroupBox>(form, "GBLogs").Visible);
+                    Assert.False(Get<GroupBox>(form, "GBConnections").Visible);
+                }
+            });
         }
     }
 }

@@ -34,7 +34,7 @@ namespace WelroTo.Tests
         /// <summary>
         /// Extra options go to the stand-in as they are, e.g. "--modem", "--dial", "BUSY".
         /// </summary>
-        public static StandIn Start(string password = "Secret1", params string[] options)
+        public static StandIn Start(string password = "SECRET1", params string[] options)
         {
             return new StandIn(password, options);
         }

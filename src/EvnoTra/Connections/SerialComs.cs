@@ -11,12 +11,11 @@ namespace EvnoTra.Connections
     /// The serial (USB, modem or update) link, 8N1 at Defaults.BaudRate. A modem connection uses
     /// Defaults.ModemComPort; the others use Defaults.ComPort.
     /// Every failure is thrown as MasterException with the cause inside. TimoutFired is raised when
-    /// nothing has been read for one read timeout and no read is waiting.
+    /// no command has been written for Defaults.SessionTimeout.
     /// </summary>
     class SerialComs : IComs
     {
         private int timeout;
-        private int reading;
         private SerialPort port;
         private Timer timer;
 
@@ -96,6 +95,7 @@ namespace EvnoTra.Connections
         public void WriteString(string message)
         {
             Do("SerialComs.Write", delegate { port.Write(message); });
+            ResetTimer();
         }
 
         public void Close()
@@ -115,7 +115,6 @@ namespace EvnoTra.Connections
 
         private T Read<T>(string location, Func<T> read)
         {
-            Interlocked.Increment(ref reading);
             try
             {
                 return read();
@@ -123,11 +122,6 @@ namespace EvnoTra.Connections
             catch (Exception e)
             {
                 throw new MasterException(location, e);
-            }
-            finally
-            {
-                Interlocked.Decrement(ref reading);
-                ResetTimer();
             }
         }
 
@@ -147,14 +141,14 @@ namespace EvnoTra.Connections
         {
             try
             {
-                timer.Change(port.ReadTimeout, Timeout.Infinite);
+                timer.Change(Defaults.Instance.SessionTimeout, Timeout.Infinite);
             }
             catch (Exception) { }
         }
 
         private void Fire(object state)
         {
-            if (reading == 0 && TimoutFired != null)
+            if (TimoutFired != null)
             {
                 TimoutFired(this, EventArgs.Empty);
             }

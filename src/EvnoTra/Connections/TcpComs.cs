@@ -11,13 +11,12 @@ namespace EvnoTra.Connections
     /// <summary>
     /// The TCP/IP link to Defaults.IpAddress:IpPort. Reads wait up to the read timeout for more data;
     /// every failure is thrown as MasterException with the cause inside. TimoutFired is raised when
-    /// nothing has been read for one read timeout and no read is waiting.
+    /// no command has been written for Defaults.SessionTimeout.
     /// </summary>
     class TcpComs : IComs
     {
         private int timeout;
         private int read_timeout;
-        private int reading;
         private Socket socket;
         private StringBuilder buffer = new StringBuilder();
         private Timer timer;
@@ -109,6 +108,7 @@ namespace EvnoTra.Connections
         public void WriteString(string message)
         {
             Do("TcpComs.Write", delegate { socket.Send(Encoding.ASCII.GetBytes(message)); });
+            ResetTimer();
         }
 
         public void Close()
@@ -150,7 +150,6 @@ namespace EvnoTra.Connections
 
         private T Read<T>(string location, Func<T> read)
         {
-            Interlocked.Increment(ref reading);
             try
             {
                 return read();
@@ -158,11 +157,6 @@ namespace EvnoTra.Connections
             catch (Exception e)
             {
                 throw new MasterException(location, e);
-            }
-            finally
-            {
-                Interlocked.Decrement(ref reading);
-                ResetTimer();
             }
         }
 
@@ -182,14 +176,14 @@ namespace EvnoTra.Connections
         {
             try
             {
-                timer.Change(read_timeout, Timeout.Infinite);
+                timer.Change(Defaults.Instance.SessionTimeout, Timeout.Infinite);
             }
             catch (ObjectDisposedException) { }
         }
 
         private void Fire(object state)
         {
-            if (reading == 0 && TimoutFired != null)
+            if (TimoutFired != null)
             {
                 TimoutFired(this, EventArgs.Empty);
             }
