@@ -423,7 +423,13 @@ namespace WelroTo
 
         private void ipSetupButton_Click(object sender, System.EventArgs e)
         {
-            // The TCP/IP setup dialog is not there yet
+            IpSetupWizard iw = new IpSetupWizard(this, this.coms);
+            // The wizard closes itself in its constructor when it cannot read the IP setup
+            if (!iw.Disposing && !iw.IsDisposed)
+            {
+                iw.ShowDialog();
+                iw.Dispose();
+            }
         }
 
         #endregion
@@ -667,6 +673,7 @@ namespace WelroTo
             this.loadSetupCheckBox.Enabled = this.presetText.Enabled = enable;
             this.saveButton.Enabled = this.loadRcbPresetButton.Enabled = this.deleteRcbPresetButton.Enabled = enable && Defaults.Instance.IsModeExpert;
             this.userPresetLabel.Enabled = this.userPresetComboBox.Enabled = enable && Defaults.Instance.IsModeExpert;
+            this.daypartGroupBox.Enabled = enable;
         }
 
         private void UpdateUserPresets()
