@@ -593,13 +593,13 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// A change the device accepted; Undo is offered in easy mode only
+        /// A change the device accepted
         /// </summary>
         private void UpdateUndoStack(string command)
         {
             if (this.p_control.UpdateUndoStack(command))
             {
-                this.undoButton.Enabled = Defaults.Instance.IsModeEasy;
+                this.undoButton.Enabled = true;
             }
         }
 
@@ -690,7 +690,7 @@ namespace WelroTo
                 this.presetText.PresetList = table;
                 this.presetNameTextBox.Text = name;
                 this.p_control.UpdateUndoStack();
-                this.undoButton.Enabled = Defaults.Instance.IsModeEasy && this.p_control.UndoStackSize() > 0;
+                this.undoButton.Enabled = this.p_control.UndoStackSize() > 0;
             }
         }
 

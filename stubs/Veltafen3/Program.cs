@@ -27,6 +27,9 @@ namespace Veltafen3
 			"alogout preemp t50us link hpfilno alml almr almt limknee").Split(' ');
 		static readonly string[] Initial = ("1.00s 1.00s 1.00s 1.00s -30 10 1 3 3 10 14 1 -10.0 -25 10 2 5.00m 0.50s 0.50s " +
 			"5.00s 20.00s -6.0 1 0 0 0 0 0 0 12 0 1 15 2 -40 -40 1.00 0").Split(' ');
+		// Accepted ranges in the order of Names; gated AGC times end at 10 s, short of the window's 20 s bars.
+		public static readonly string[] Ranges = ("0.1:10 1:10 0.1:10 1:10 -50:-20 0:20 0:8 0:6 0:6 4:18 7:21 0:1 -30:0 -40:-10 0:25 0:2 " +
+			"0.5:250 0.01:5 0.05:5 0.1:50 1:300 -30:0 0:2 0:1 -20:6 -20:6 0:1 0:1 -8:14 -6:18 0:1 0:1 0:15 0:4 -60:0 -60:0 0:5 0:1").Split(' ');
 
 		public Dictionary<string, string> Work = new Dictionary<string, string>();
 		public Dictionary<string, string>[] Slots = new Dictionary<string, string>[10];
@@ -113,6 +116,12 @@ namespace Veltafen3
 			return string.Join(" ", f.Select(v => Math.Round(v).ToString("+0;-0"))) + " " + gate + (d.Work["limmode"] == "0" ? "__" : "--") + "\r\n";
 		}
 
+		static bool InRange(string p, double v)
+		{
+			string[] r = Device.Ranges[Array.IndexOf(Device.Names, p)].Split(':');
+			return v >= double.Parse(r[0], CultureInfo.InvariantCulture) && v <= double.Parse(r[1], CultureInfo.InvariantCulture);
+		}
+
 		bool Same(string pw, string acct)
 		{
 			string want;
@@ -151,7 +160,8 @@ namespace Veltafen3
 				case "set":
 					double v;
 					if (w.Length < 3) Reply("");
-					else if (!d.Work.ContainsKey(w[1]) || !double.TryParse(w[2].TrimEnd('s', 'm'), NumberStyles.Float, CultureInfo.InvariantCulture, out v))
+					else if (!d.Work.ContainsKey(w[1]) || !double.TryParse(w[2].TrimEnd('s', 'm'), NumberStyles.Float, CultureInfo.InvariantCulture, out v)
+						|| !InRange(w[1], v))
 						Reply("range error\r\n");
 					else { d.Work[w[1]] = w[2]; Reply("write " + w[1] + " " + w[2] + "\r\n"); }
 					break;
