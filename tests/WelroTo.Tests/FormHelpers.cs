@@ -61,7 +61,7 @@ namespace WelroTo.Tests
         public static void LinkLib()
         {
             string link = Path.Combine(Application.StartupPath, "Lib");
-            if (!Directory.Exists(link))
+            if (Path.GetFullPath(link) != Path.GetFullPath(Lib))
             {
                 Process.Start("ln", "-sfn \"" + Lib + "\" \"" + link + "\"").WaitForExit();
             }
