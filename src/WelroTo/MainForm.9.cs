@@ -593,10 +593,12 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// A change the device accepted; Undo is offered in easy mode only
+        /// A change the device accepted, which makes a loaded preset the working one; Undo is
+        /// offered in easy mode only
         /// </summary>
         private void UpdateUndoStack(string command)
         {
+            this.p_control.UpdateUndoStack();
             if (this.p_control.UpdateUndoStack(command))
             {
                 this.undoButton.Enabled = Defaults.Instance.IsModeEasy;
@@ -681,7 +683,8 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// Shows a loaded preset's table and name; a new preset starts a new undo stack
+        /// Shows a loaded preset's table and name; it becomes the working preset (the one Unload
+        /// returns to) with the first change
         /// </summary>
         private void ShowPreset(ArrayList table, string name)
         {
@@ -689,7 +692,6 @@ namespace WelroTo
             {
                 this.presetText.PresetList = table;
                 this.presetNameTextBox.Text = name;
-                this.p_control.UpdateUndoStack();
                 this.undoButton.Enabled = Defaults.Instance.IsModeEasy && this.p_control.UndoStackSize() > 0;
             }
         }
