@@ -599,10 +599,11 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// A change the device accepted
+        /// A change the device accepted, which makes a loaded preset the working one
         /// </summary>
         private void UpdateUndoStack(string command)
         {
+            this.p_control.UpdateUndoStack();
             if (this.p_control.UpdateUndoStack(command))
             {
                 this.undoButton.Enabled = true;
@@ -688,7 +689,8 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// Shows a loaded preset's table and name; a new preset starts a new undo stack
+        /// Shows a loaded preset's table and name; it becomes the working preset (the one Unload
+        /// returns to) with the first change
         /// </summary>
         private void ShowPreset(ArrayList table, string name)
         {
@@ -696,7 +698,6 @@ namespace WelroTo
             {
                 this.presetText.PresetList = table;
                 this.presetNameTextBox.Text = name;
-                this.p_control.UpdateUndoStack();
                 this.undoButton.Enabled = this.p_control.UndoStackSize() > 0;
             }
         }
