@@ -4,9 +4,10 @@
 // act as a Hayes modem. Mono's SerialPort opens the line only with LD_PRELOAD=ptyshim.so (../ptyshim.c).
 // mono Veltafen3.exe [--address 127.0.0.1] [--port 61234 (0: any free port)] [--serial /dev/ttyUSB<N>]
 //   [--modem] [--dial CONNECT|BUSY|"NO CARRIER"] [--speed 33600] [--rs232] [--suffix pre]
-//   [--revision 3.12] [--password PW] [--rabbit PW] [--cal PW]
-// Accounts without a password on the command line cannot log in. Prints "tcp <port>" and
-// "serial <link>" once listening.
+//   [--revision 3.12] [--password PW] [--rabbit PW] [--cal PW] [--login-time ms]
+// Accounts without a password on the command line cannot log in; --login-time ends a login by
+// itself that long after it began. Prints "tcp <port>" and "serial <link>" once listening, and
+// "modem <line>" for each line the modem gets.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -38,7 +39,7 @@ namespace Veltafen3
 		public string Mac = "02:00:00:00:00:01", Suffix = "pre", Revision = "3.12", Dial = "CONNECT", Speed = "33600";
 		public string RevisionDate = DateTime.Now.ToString("dd.MM.yyyy");
 		public bool Rs232, ModemFront;
-		public int UploadLines;
+		public int UploadLines, LoginTime;
 
 		public Device()
 		{
@@ -67,7 +68,7 @@ namespace Veltafen3
 		readonly Random rnd = new Random();
 		string access = "guest", newpw, upload;
 		int meter, conf, filelines;
-		DateTime lastMeter, lastInput = DateTime.Now;
+		DateTime lastMeter, lastInput = DateTime.Now, loginAt;
 
 		public Session(Device d, Action<string> send, bool usb)
 		{
@@ -125,6 +126,7 @@ namespace Veltafen3
 		{
 			if (upload != null) { Upload(l); return; }
 			if (conf > 0) { Conf(l); return; }
+			if (d.LoginTime > 0 && (DateTime.Now - loginAt).TotalMilliseconds > d.LoginTime) access = "guest";
 			send(l + "\r\n");
 			string[] w = l.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			string cmd = w[0], arg = w.Length > 1 ? l.Substring(l.IndexOf(' ') + 1).Trim() : "";
@@ -172,7 +174,7 @@ namespace Veltafen3
 					Reply("VELTAFEN-3 DSP Revision " + d.Revision + "\r\nRevision Date " + d.RevisionDate + "\r\n");
 					break;
 				case "login":
-					if (w.Length > 2 && Same(w[2], w[1])) { access = w[1]; Reply("user OK\r\n"); }
+					if (w.Length > 2 && Same(w[2], w[1])) { access = w[1]; loginAt = DateTime.Now; Reply("user OK\r\n"); }
 					else { access = "guest"; Reply("user login failed - guest\r\n"); }
 					break;
 				case "CONF":
@@ -297,6 +299,7 @@ namespace Veltafen3
 				else if (a == "--password") dev.Passwords["user"] = next();
 				else if (a == "--rabbit") dev.Passwords["rabbit"] = next();
 				else if (a == "--cal") dev.Passwords["cal"] = next();
+				else if (a == "--login-time") dev.LoginTime = int.Parse(next());
 				else { Console.Error.WriteLine("unknown option " + a); return 2; }
 			}
 			TcpListener listener = new TcpListener(IPAddress.Parse(address), port);
@@ -409,6 +412,7 @@ namespace Veltafen3
 							{
 								string l = at.ToString().Trim().ToUpperInvariant();
 								at.Length = 0;
+								Console.WriteLine("modem " + l);
 								if (!l.StartsWith("AT")) Send("ERROR\r\n");
 								else if (l.StartsWith("ATD") && dev.Dial == "CONNECT")
 								{

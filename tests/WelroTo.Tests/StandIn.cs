@@ -15,6 +15,8 @@ namespace WelroTo.Tests
         private static int next_link = 40;
         private readonly Process process;
 
+        /// <summary>What the stand-in printed after it started listening.</summary>
+        public readonly System.Collections.Generic.List<string> Output = new System.Collections.Generic.List<string>();
         public int Port { get; private set; }
         public string SerialPortName { get; private set; }
         public static string Folder { get; private set; }
@@ -57,7 +59,10 @@ namespace WelroTo.Tests
             {
                 if (line.StartsWith("tcp ")) Port = int.Parse(line.Substring(4));
             }
-            process.StandardOutput.BaseStream.CopyToAsync(Stream.Null);
+            new System.Threading.Thread(() =>
+            {
+                while ((line = process.StandardOutput.ReadLine()) != null) lock (Output) Output.Add(line);
+            }) { IsBackground = true }.Start();
         }
 
         public void Dispose()

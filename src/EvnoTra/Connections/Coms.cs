@@ -512,9 +512,13 @@ namespace EvnoTra.Connections
                 form.Invoke(form.blanketErrorReport, "Coms.EndSession Exception [" + e.GetType().Name + "]", ErrorType.StatusLog);
             }
 
-            // Sent even if reading the show reply failed. CloseWrite rethrows write errors to its
-            // caller.
-            CloseWrite("@end-session");
+            // Sent even if reading the show reply failed. On a lost link this write fails too, after
+            // the error above was reported.
+            try
+            {
+                CloseWrite("@end-session");
+            }
+            catch (MasterException) { }
         }
     }
 
