@@ -286,11 +286,6 @@ namespace WelroTo
             if (this.coms.ConnectionType == Connection.TCPIP)
             {
                 Defaults.Instance.IpAddress = this.ipAddressTextBox.Text.Trim();
-                int port;
-                if (int.TryParse(this.portAddressTextBox.Text.Trim(), out port))
-                {
-                    Defaults.Instance.IpPort = port;
-                }
                 this.ip_form = new EvnoTra.Controls.IpWaitForm("Connecting to " + Defaults.Instance.IpAddress + " ...", this.coms);
                 this.ip_form.ShowDialog();
             }

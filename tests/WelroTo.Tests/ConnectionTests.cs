@@ -184,7 +184,7 @@ namespace WelroTo.Tests
                     Fails(form, "Coms.Connect Exception [IOException]");
                     Get<RadioButton>(form, "connectIPRadioButton").Checked = true;
                     Get<TextBox>(form, "ipAddressTextBox").Text = "127.0.0.1";
-                    Get<TextBox>(form, "portAddressTextBox").Text = gone.Port.ToString();
+                    Defaults.Instance.IpPort = gone.Port;
                     Fails(form, "Coms.Connect Exception [SocketException]");
                 }
             });

@@ -115,15 +115,16 @@ namespace WelroTo.Tests
         }
     
         /// <summary>
-        /// Connects over TCP/IP from the Connections page, as a user does, with the mode already
-        /// chosen so that the first-run wizard stays closed.
+        /// Connects over TCP/IP from the Connections page, as a user does, with the port setting
+        /// pointed at the stand-in and the mode already chosen so that the first-run wizard stays
+        /// closed.
         /// </summary>
         public static void ConnectTcp(MainForm form, StandIn device, EvnoTra.Utils.ModeType mode = EvnoTra.Utils.ModeType.Expert)
         {
             Defaults.Instance.CurrentMode = mode;
             Get<RadioButton>(form, "connectIPRadioButton").Checked = true;
             Get<TextBox>(form, "ipAddressTextBox").Text = "127.0.0.1";
-            Get<TextBox>(form, "portAddressTextBox").Text = device.Port.ToString();
+            Defaults.Instance.IpPort = device.Port;
             Get<Button>(form, "connect_btn").PerformClick();
             Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), "connect failed: " + Get<Label>(form, "statusLabel").Text);
         }

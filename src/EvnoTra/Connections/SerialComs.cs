@@ -10,21 +10,16 @@ namespace EvnoTra.Connections
     /// <summary>
     /// The serial (USB, modem or update) link, 8N1 at Defaults.BaudRate. A modem connection uses
     /// Defaults.ModemComPort; the others use Defaults.ComPort.
-    /// Every failure is thrown as MasterException with the cause inside. TimoutFired is raised when
-    /// no command has been written for Defaults.SessionTimeout.
+    /// Every failure is thrown as MasterException with the cause inside.
     /// </summary>
-    class SerialComs : IComs
+    class SerialComs : SessionComs, IComs
     {
         private int timeout;
         private SerialPort port;
-        private Timer timer;
-
-        public event EventHandler TimoutFired;
 
         public SerialComs(int timeout)
         {
             this.timeout = timeout;
-            this.timer = new Timer(Fire);
         }
 
         public void Open()
@@ -54,11 +49,6 @@ namespace EvnoTra.Connections
         public void ResetTimeout()
         {
             port.ReadTimeout = timeout;
-        }
-
-        public void StopTimer()
-        {
-            timer.Change(Timeout.Infinite, Timeout.Infinite);
         }
 
         public char ReadChar()
@@ -110,48 +100,7 @@ namespace EvnoTra.Connections
         public void Dispose()
         {
             Close();
-            timer.Dispose();
-        }
-
-        private T Read<T>(string location, Func<T> read)
-        {
-            try
-            {
-                return read();
-            }
-            catch (Exception e)
-            {
-                throw new MasterException(location, e);
-            }
-        }
-
-        private void Do(string location, Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception e)
-            {
-                throw new MasterException(location, e);
-            }
-        }
-
-        private void ResetTimer()
-        {
-            try
-            {
-                timer.Change(Defaults.Instance.SessionTimeout, Timeout.Infinite);
-            }
-            catch (Exception) { }
-        }
-
-        private void Fire(object state)
-        {
-            if (TimoutFired != null)
-            {
-                TimoutFired(this, EventArgs.Empty);
-            }
+            DisposeTimer();
         }
     }
 }

@@ -10,24 +10,19 @@ namespace EvnoTra.Connections
 {
     /// <summary>
     /// The TCP/IP link to Defaults.IpAddress:IpPort. Reads wait up to the read timeout for more data;
-    /// every failure is thrown as MasterException with the cause inside. TimoutFired is raised when
-    /// no command has been written for Defaults.SessionTimeout.
+    /// every failure is thrown as MasterException with the cause inside.
     /// </summary>
-    class TcpComs : IComs
+    class TcpComs : SessionComs, IComs
     {
         private int timeout;
         private int read_timeout;
         private Socket socket;
         private StringBuilder buffer = new StringBuilder();
-        private Timer timer;
-
-        public event EventHandler TimoutFired;
 
         public TcpComs(int timeout)
         {
             this.timeout = timeout;
             this.read_timeout = timeout;
-            this.timer = new Timer(Fire);
         }
 
         public void Open()
@@ -54,11 +49,6 @@ namespace EvnoTra.Connections
         public void ResetTimeout()
         {
             read_timeout = timeout;
-        }
-
-        public void StopTimer()
-        {
-            timer.Change(Timeout.Infinite, Timeout.Infinite);
         }
 
         public char ReadChar()
@@ -123,7 +113,7 @@ namespace EvnoTra.Connections
         public void Dispose()
         {
             Close();
-            timer.Dispose();
+            DisposeTimer();
         }
 
         private void Fill()
@@ -146,47 +136,6 @@ namespace EvnoTra.Connections
             string s = buffer.ToString(0, length);
             buffer.Remove(0, length + skip);
             return s;
-        }
-
-        private T Read<T>(string location, Func<T> read)
-        {
-            try
-            {
-                return read();
-            }
-            catch (Exception e)
-            {
-                throw new MasterException(location, e);
-            }
-        }
-
-        private void Do(string location, Action action)
-        {
-            try
-            {
-                action();
-            }
-            catch (Exception e)
-            {
-                throw new MasterException(location, e);
-            }
-        }
-
-        private void ResetTimer()
-        {
-            try
-            {
-                timer.Change(Defaults.Instance.SessionTimeout, Timeout.Infinite);
-            }
-            catch (ObjectDisposedException) { }
-        }
-
-        private void Fire(object state)
-        {
-            if (TimoutFired != null)
-            {
-                TimoutFired(this, EventArgs.Empty);
-            }
         }
     }
 }
