@@ -733,13 +733,10 @@ namespace WelroTo
             // agcrgTextBox
             // 
             agcrgTextBox.BackColor = System.Drawing.SystemColors.Window;
-            agcrgTextBox.Cursor = System.Windows.Forms.Cursors.Arrow;
-            agcrgTextBox.Enabled = false;
             agcrgTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             agcrgTextBox.Location = new System.Drawing.Point(11, 212);
             agcrgTextBox.Margin = new System.Windows.Forms.Padding(0);
             agcrgTextBox.Name = "agcrgTextBox";
-            agcrgTextBox.ReadOnly = true;
             agcrgTextBox.Size = new System.Drawing.Size(64, 20);
             agcrgTextBox.TabIndex = 0;
             agcrgTextBox.TabStop = false;
@@ -805,13 +802,10 @@ namespace WelroTo
             // agcagTextBox
             // 
             agcagTextBox.BackColor = System.Drawing.SystemColors.Window;
-            agcagTextBox.Cursor = System.Windows.Forms.Cursors.Arrow;
-            agcagTextBox.Enabled = false;
             agcagTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             agcagTextBox.Location = new System.Drawing.Point(11, 212);
             agcagTextBox.Margin = new System.Windows.Forms.Padding(0);
             agcagTextBox.Name = "agcagTextBox";
-            agcagTextBox.ReadOnly = true;
             agcagTextBox.Size = new System.Drawing.Size(64, 20);
             agcagTextBox.TabIndex = 0;
             agcagTextBox.TabStop = false;
@@ -877,13 +871,10 @@ namespace WelroTo
             // agcrTextBox
             // 
             agcrTextBox.BackColor = System.Drawing.SystemColors.Window;
-            agcrTextBox.Cursor = System.Windows.Forms.Cursors.Arrow;
-            agcrTextBox.Enabled = false;
             agcrTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             agcrTextBox.Location = new System.Drawing.Point(11, 212);
             agcrTextBox.Margin = new System.Windows.Forms.Padding(0);
             agcrTextBox.Name = "agcrTextBox";
-            agcrTextBox.ReadOnly = true;
             agcrTextBox.Size = new System.Drawing.Size(64, 20);
             agcrTextBox.TabIndex = 0;
             agcrTextBox.TabStop = false;
@@ -949,13 +940,10 @@ namespace WelroTo
             // agcaTextBox
             // 
             agcaTextBox.BackColor = System.Drawing.SystemColors.Window;
-            agcaTextBox.Cursor = System.Windows.Forms.Cursors.Arrow;
-            agcaTextBox.Enabled = false;
             agcaTextBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             agcaTextBox.Location = new System.Drawing.Point(11, 212);
             agcaTextBox.Margin = new System.Windows.Forms.Padding(0);
             agcaTextBox.Name = "agcaTextBox";
-            agcaTextBox.ReadOnly = true;
             agcaTextBox.Size = new System.Drawing.Size(64, 20);
             agcaTextBox.TabIndex = 0;
             agcaTextBox.TabStop = false;
