@@ -59,6 +59,7 @@ namespace WelroTo.Tests
 
         private static void Enter(TextBox box, string text)
         {
+            Assert.True(box.Enabled && !box.ReadOnly, box.Name + " takes no typing");
             box.Text = text;
             Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
         }
