@@ -621,12 +621,14 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// Swaps the menu view for the presets view and back
+        /// Swaps the menu view (menu and command echo) for the presets view and back
         /// </summary>
         private void menu_btn_Click(object sender, System.EventArgs e)
         {
             bool presets = this.menuListPanel.Visible;
             this.menuListPanel.Visible = !presets;
+            this.commandEchoLabel.Visible = !presets;
+            this.echoPanel.Visible = !presets;
             this.last_groupbox.LastMenuBox.Visible = !presets;
             this.factoryPresetPanel.Visible = presets;
             this.userPresetPanel.Visible = presets;

@@ -80,7 +80,7 @@ namespace WelroTo.Tests
                     MainForm form = window.Form;
                     Click(form, "menu_btn");
                     Assert.True(Get<GroupBox>(form, "factoryPresetPanel").Visible && Get<GroupBox>(form, "GBPresets").Visible);
-                    Assert.False(Get<GroupBox>(form, "menuListPanel").Visible);
+                    Assert.False(Get<GroupBox>(form, "menuListPanel").Visible || Get<Control>(form, "echoPanel").Visible);
                     Click(form, "menu_btn");
                     Assert.False(Get<GroupBox>(form, "factoryPresetPanel").Visible || Get<GroupBox>(form, "GBPresets").Visible);
                     Assert.True(Get<GroupBox>(form, "menuListPanel").Visible);
