@@ -188,8 +188,9 @@ namespace WelroTo.Tests
         }
 
         /// <summary>
-        /// A manifest naming a missing file stops the wizard before it opens; then a manifest with
-        /// its three files uploads to the unit.
+        /// A manifest naming a missing file stops the wizard before it opens, a file shorter than
+        /// its manifest line stops it at Next; then a manifest with its three files uploads to the
+        /// unit.
         /// </summary>
         [Fact]
         public void FirmwareUpdate()
@@ -214,6 +215,17 @@ namespace WelroTo.Tests
                     InDialog<MessageForm>(Get<Button>(form, "updateDspButton"), m => { });
                     string status = Get<Label>(form, "statusLabel").Text;
                     Assert.True(status.Contains("The file missing_b.s does not exist"), status);
+
+                    // A file shorter than the manifest says ends the wizard with its error text.
+                    File.WriteAllText(Path.Combine(folder, "manifest.txt"), "version 3.20\r\nupload.s 100\r\nfw_a.s 150\r\nfw_b.s 200\r\n");
+                    InDialog<DspUpdateWizard>(Get<Button>(form, "updateDspButton"), w =>
+                    {
+                        Button next = Get<Button>(w, "updateNextButton");
+                        next.PerformClick();
+                        Assert.Equal("Update Error", Get<GroupBox>(w, "warningGroupBox").Text);
+                        next.PerformClick();
+                    });
+                    Assert.Contains("Stated line count is > actual for: fw_b.s", Get<RichTextBox>(form, "logsTextBox").Text);
 
                     File.WriteAllText(Path.Combine(folder, "manifest.txt"), "version 3.20\r\nupload.s 100\r\nfw_a.s 150\r\nfw_b.s 150\r\n");
                     InDialog<DspUpdateWizard>(Get<Button>(form, "updateDspButton"), w =>
