@@ -60,9 +60,16 @@ namespace WelroTo
 			return bool.Parse(Get(name, value));
 		}
 
+		/// <summary>
+		/// Saves the settings when the value is new; the controls set back what they were loaded
+		/// with at start-up.
+		/// </summary>
 		private void Set(string name, object value)
 		{
-			values[name] = Convert.ToString(value, CultureInfo.InvariantCulture);
+			string s = Convert.ToString(value, CultureInfo.InvariantCulture);
+			string old;
+			if (values.TryGetValue(name, out old) && old == s) {return;}
+			values[name] = s;
 			string text = string.Empty;
 			foreach (KeyValuePair<string, string> pair in values)
 			{
