@@ -63,12 +63,7 @@ namespace WelroTo.Tests
                 using (Window window = new Window())
                 {
                     MainForm form = window.Form;
-                    Defaults.Instance.CurrentMode = ModeType.Expert;
-                    Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
-                    Get<Button>(form, "rescanPortsButton").PerformClick();
-                    Get<ComboBox>(form, "comportComboBox").SelectedItem = device.SerialPortName;
-                    Get<Button>(form, "connect_btn").PerformClick();
-                    Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), Get<Label>(form, "statusLabel").Text);
+                    ConnectSerial(form, device);
                     Assert.True(Get<Coms>(form, "coms").IsUsbConnection);
                     Assert.Equal("Connected", Get<Label>(form, "connectedLabel").Text);
                     Assert.Equal("Connected", Get<Label>(form, "statusLabel").Text);
@@ -234,11 +229,11 @@ namespace WelroTo.Tests
                     {
                         ConnectTcp(form, device);
                         bool continued = false;
-                        Answer<ComsTimoutForm>(f => { Get<Button>(f, "continueButton").PerformClick(); continued = true; });
+                        WhenShown<ComsTimoutForm>(f => { Get<Button>(f, "continueButton").PerformClick(); continued = true; });
                         Assert.True(Until(() => continued));
                         Assert.True(Until(() => Get<bool>(Get<Coms>(form, "coms"), "meter_running")));
                         Assert.Equal("Disconnect", Get<Button>(form, "connect_btn").Text);
-                        Answer<ComsTimoutForm>(f => Get<Button>(f, "stopButton").PerformClick());
+                        WhenShown<ComsTimoutForm>(f => Get<Button>(f, "stopButton").PerformClick());
                         Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Connect"));
                         Assert.Equal("Not Connected", Get<Label>(form, "statusLabel").Text);
                     }
@@ -277,7 +272,7 @@ namespace WelroTo.Tests
                     Login(form);
                     Until(() => false, 2000);
                     string shown = null;
-                    Answer<MessageForm>(f => { shown = f.Text; f.AcceptButton.PerformClick(); });
+                    WhenShown<MessageForm>(f => { shown = f.Text; f.AcceptButton.PerformClick(); });
                     ShowPage(form, "Compressor");
                     CheckBox compressor = Get<CheckBox>(form, "cmponCheckBox");
                     compressor.Checked = !compressor.Checked;
@@ -329,24 +324,6 @@ namespace WelroTo.Tests
                     Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Connect"));
                 }
             });
-        }
-
-        /// <summary>
-        /// Answers the dialog of type T once it shows, from a timer that ticks inside its modal loop.
-        /// </summary>
-        private static void Answer<T>(Action<T> answer) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    answer(dialog);
-                }
-            };
-            timer.Start();
         }
     }
 }

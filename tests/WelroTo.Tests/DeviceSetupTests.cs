@@ -14,21 +14,6 @@ namespace WelroTo.Tests
     public class DeviceSetupTests
     {
         /// <summary>
-        /// Connects over USB from the Connections page and logs in, as the device setup jobs need.
-        /// </summary>
-        private static void ConnectSerial(MainForm form, StandIn device)
-        {
-            Defaults.Instance.CurrentMode = EvnoTra.Utils.ModeType.Expert;
-            ShowPage(form, "Connections");
-            Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
-            Get<Button>(form, "rescanPortsButton").PerformClick();
-            Get<ComboBox>(form, "comportComboBox").SelectedItem = device.SerialPortName;
-            Get<Button>(form, "connect_btn").PerformClick();
-            Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), "connect failed: " + Get<Label>(form, "statusLabel").Text);
-            Login(form);
-        }
-
-        /// <summary>
         /// Clicks the button and, once its dialog T shows, runs the steps on it and closes it; a
         /// failed step fails the test after the dialog has closed.
         /// </summary>
@@ -36,18 +21,13 @@ namespace WelroTo.Tests
         {
             Exception failure = null;
             bool shown = false;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            Timer timer = WhenShown<T>(dialog =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
                 shown = true;
                 try { steps(dialog); }
                 catch (Exception e) { failure = e; }
                 dialog.Close();
-            };
-            timer.Start();
+            });
             Assert.True(button.Enabled, button.Name + " is disabled");
             button.PerformClick();
             timer.Dispose();
@@ -70,6 +50,7 @@ namespace WelroTo.Tests
                 {
                     MainForm form = window.Form;
                     ConnectSerial(form, device);
+                    Login(form);
                     ShowPage(form, "Dayparting");
                     InDialog<DaypartWizard>(Get<Button>(form, "daypartOpenButton"), w =>
                     {
@@ -109,6 +90,7 @@ namespace WelroTo.Tests
                 {
                     MainForm form = window.Form;
                     ConnectSerial(form, device);
+                    Login(form);
                     ShowPage(form, "Connections");
                     TextBox address = Get<TextBox>(form, "ipAddressTextBox");
                     address.Text = "Not Set";
@@ -139,6 +121,7 @@ namespace WelroTo.Tests
                 {
                     MainForm form = window.Form;
                     ConnectSerial(form, device);
+                    Login(form);
                     ShowPage(form, "Connections");
                     InDialog<ModemVeltafenWizard>(Get<Button>(form, "modemSetupButton"), w =>
                     {
@@ -211,6 +194,7 @@ namespace WelroTo.Tests
                         File.WriteAllLines(Path.Combine(folder, name), Enumerable.Range(0, 149).Select(i => "S2" + i.ToString("X6")).Concat(new[] { "S804000000FB" }));
                     }
                     ConnectSerial(form, device);
+                    Login(form);
                     ShowPage(form, "Config");
                     InDialog<MessageForm>(Get<Button>(form, "updateDspButton"), m => { });
                     string status = Get<Label>(form, "statusLabel").Text;

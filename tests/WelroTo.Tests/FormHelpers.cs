@@ -154,5 +154,38 @@ namespace WelroTo.Tests
         {
             return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
         }
+    
+        /// <summary>
+        /// Runs act on the first shown form of type T (with this title, if one is given), from a
+        /// timer that ticks inside the modal loop of whatever opens it.
+        /// </summary>
+        public static Timer WhenShown<T>(Action<T> act, string title = null) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (title == null || f.Text == title));
+                if (dialog == null) {return;}
+                timer.Stop();
+                act(dialog);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// Connects over USB from the Connections page to the stand-in's serial line, as a user
+        /// does, with the mode already chosen.
+        /// </summary>
+        public static void ConnectSerial(MainForm form, StandIn device, EvnoTra.Utils.ModeType mode = EvnoTra.Utils.ModeType.Expert)
+        {
+            Defaults.Instance.CurrentMode = mode;
+            ShowPage(form, "Connections");
+            Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
+            Get<Button>(form, "rescanPortsButton").PerformClick();
+            Get<ComboBox>(form, "comportComboBox").SelectedItem = device.SerialPortName;
+            Get<Button>(form, "connect_btn").PerformClick();
+            Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), "connect failed: " + Get<Label>(form, "statusLabel").Text);
+        }
     }
 }

@@ -17,18 +17,12 @@ namespace WelroTo.Tests
         /// </summary>
         private static Timer Answer(string button, List<string> seen)
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            return WhenShown<MessageForm>(dialog =>
             {
-                MessageForm dialog = Application.OpenForms.OfType<MessageForm>().FirstOrDefault();
-                if (dialog == null) {return;}
-                timer.Stop();
                 seen.Add(dialog.Text);
                 seen.Add(dialog.Controls.OfType<RichTextBox>().First().Text);
                 dialog.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            };
-            timer.Start();
-            return timer;
+            });
         }
 
         [Fact]

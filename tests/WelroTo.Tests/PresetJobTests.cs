@@ -13,32 +13,15 @@ namespace WelroTo.Tests
     public class PresetJobTests
     {
         /// <summary>
-        /// Hands the first shown window with this title to act, from a timer that ticks inside the
-        /// modal loop of the click that opens it.
-        /// </summary>
-        static void OnDialog(string title, Action<Form> act)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form d = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
-                if (d == null) return;
-                timer.Dispose();
-                act(d);
-            };
-            timer.Start();
-        }
-
-        /// <summary>
         /// Types a name into a file dialog and accepts it, as a user does.
         /// </summary>
         static void FileDialog(string title, string name, string button)
         {
-            OnDialog(title, d =>
+            WhenShown<Form>(d =>
             {
                 d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
                 d.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            });
+            }, title);
         }
 
         /// <summary>
@@ -208,15 +191,15 @@ namespace WelroTo.Tests
                     Assert.Empty(list.Items);
                     Click(form, "factoryPresetButton3");
                     string refused = null;
-                    OnDialog("Set Preset Name", d =>
+                    WhenShown<Form>(d =>
                     {
                         TextBox box = Get<TextBox>(d, "nameTextBox");
-                        OnDialog("Preset Name Error", m => { refused = box.Text; m.Close(); });
+                        WhenShown<Form>(m => { refused = box.Text; m.Close(); }, "Preset Name Error");
                         box.Text = "my set";
                         Get<Button>(d, "applyButton").PerformClick();
                         box.Text = "my-set3";
                         Get<Button>(d, "applyButton").PerformClick();
-                    });
+                    }, "Set Preset Name");
                     Click(form, "saveButton");
                     Assert.Equal("my set", refused);
                     Assert.Equal(new object[] { "my-set3" }, list.Items.Cast<object>());
