@@ -153,6 +153,9 @@ namespace WelroTo.Tests
             {
                 bool original = Defaults.Instance.OriginalSkin;
                 Defaults.Instance.IsSkinned = original;
+                // The skin file ships in Lib, which the settings may have been loaded before the
+                // test host's Lib link was made.
+                Defaults.Instance.HaveSkinFile = true;
                 using (Window window = new Window())
                 {
                     MainForm form = window.Form;
