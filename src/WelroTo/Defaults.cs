@@ -279,11 +279,11 @@ namespace WelroTo
 		}
 		public Color SkinBackColor
 		{
-			get { return Color.FromArgb(40, 48, 64); }
+			get { return Color.FromArgb(232, 236, 242); }
 		}
 		public Color SkinForeColor
 		{
-			get { return Color.White; }
+			get { return Color.Black; }
 		}
 		#endregion
 	}

@@ -415,7 +415,7 @@ namespace WelroTo
             configGroupBox.Controls.Add(saveCpuGroupBox);
             configGroupBox.Controls.Add(customSkinGroupBox);
             configGroupBox.Controls.Add(meterSpeedPanel);
-            configGroupBox.Location = new System.Drawing.Point(45, 50);
+            configGroupBox.Location = new System.Drawing.Point(45, 20);
             configGroupBox.Name = "configGroupBox";
             configGroupBox.Size = new System.Drawing.Size(525, 160);
             configGroupBox.TabIndex = 0;
@@ -561,7 +561,7 @@ namespace WelroTo
             //
             updateGroupBox.Controls.Add(updateHelpGroupBox);
             updateGroupBox.Controls.Add(updateDspButton);
-            updateGroupBox.Location = new System.Drawing.Point(55, 96);
+            updateGroupBox.Location = new System.Drawing.Point(55, 185);
             updateGroupBox.Name = "updateGroupBox";
             updateGroupBox.Size = new System.Drawing.Size(505, 82);
             updateGroupBox.TabIndex = 1;

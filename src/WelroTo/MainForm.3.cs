@@ -446,6 +446,8 @@ namespace WelroTo {
         /// the mode button is labelled with the other mode.
         /// </summary>
         private void SwapMenu(ModeType type) {
+            // Mono selects the following nodes while a selected node is cleared, so none is selected.
+            menuList.SelectedNode = null;
             if( type == ModeType.Easy ) {
                 menuList.Nodes.Clear();
                 menuList.Nodes.AddRange(easy_nodes);

@@ -320,7 +320,7 @@ namespace WelroTo
             logsMessageLabel.ForeColor = SystemColors.ControlText;
             logsMessageLabel.Location = new Point(10, 19);
             logsMessageLabel.Margin = new Padding(0);
-            logsMessageLabel.MaximumSize = new Size(410, 13);
+            logsMessageLabel.MaximumSize = new Size(410, 15);
             logsMessageLabel.Name = "logsMessageLabel";
             logsMessageLabel.Size = new Size(56, 13);
             logsMessageLabel.TabIndex = 0;
@@ -1087,13 +1087,12 @@ namespace WelroTo
             // 
             // feedbackLabel
             // 
-            feedbackLabel.AutoSize = true;
             feedbackLabel.BackColor = Color.Transparent;
             feedbackLabel.Location = new Point(2, 10);
             feedbackLabel.Margin = new Padding(0);
             feedbackLabel.MaximumSize = new Size(145, 45);
             feedbackLabel.Name = "feedbackLabel";
-            feedbackLabel.Size = new Size(0, 13);
+            feedbackLabel.Size = new Size(145, 45);
             feedbackLabel.TabIndex = 0;
             // 
             // commandEchoLabel

@@ -26,7 +26,7 @@ namespace WelroTo
 			this.statusLabel.AutoEllipsis = true;
 			this.statusLabel.AutoSize = true;
 			this.statusLabel.Location = new System.Drawing.Point(2, 10);
-			this.statusLabel.MaximumSize = new System.Drawing.Size(540, 13);
+			this.statusLabel.MaximumSize = new System.Drawing.Size(540, 15);
 			this.statusLabel.Name = "statusLabel";
 			this.statusLabel.Size = new System.Drawing.Size(40, 13);
 			this.statusLabel.TabIndex = 0;
@@ -112,7 +112,7 @@ namespace WelroTo
 			this.loginStatusLabel.Enabled = false;
 			this.loginStatusLabel.Location = new System.Drawing.Point(5, 11);
 			this.loginStatusLabel.Margin = new System.Windows.Forms.Padding(0);
-			this.loginStatusLabel.MaximumSize = new System.Drawing.Size(390, 13);
+			this.loginStatusLabel.MaximumSize = new System.Drawing.Size(390, 15);
 			this.loginStatusLabel.Name = "loginStatusLabel";
 			this.loginStatusLabel.Size = new System.Drawing.Size(47, 13);
 			this.loginStatusLabel.TabIndex = 0;

@@ -90,7 +90,7 @@ namespace Veltafen3
 			{
 				string l = line.ToString().Trim();
 				line.Length = 0;
-				if (l.Length > 0) Line(l);
+				if (l.Length > 0 || conf > 0) Line(l);
 			}
 			else line.Append(c);
 		}

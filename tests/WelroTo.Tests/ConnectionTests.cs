@@ -87,8 +87,10 @@ namespace WelroTo.Tests
                     using (Window window = new Window())
                     {
                         MainForm form = window.Form;
+                        ShowPage(form, "Config");
                         ConnectTcp(form, device);
                         Assert.Equal("Connected", Get<Label>(form, "connectedLabel").Text);
+                        Assert.True(Get<GroupBox>(form, "GBConfig").Visible, "the page shown before Connect is left");
                         Login(form);
                         Get<Button>(form, "connect_btn").PerformClick();
                         Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Connect"));

@@ -196,7 +196,11 @@ namespace WelroTo.Tests
                     ConnectSerial(form, device);
                     Login(form);
                     ShowPage(form, "Config");
-                    InDialog<MessageForm>(Get<Button>(form, "updateDspButton"), m => { });
+                    // A click on the button lands on the button, not on a box that covers it.
+                    Button update = Get<Button>(form, "updateDspButton");
+                    GroupBox page = Get<GroupBox>(form, "GBConfig");
+                    Assert.Same(update.Parent, page.GetChildAtPoint(page.PointToClient(update.PointToScreen(new System.Drawing.Point(update.Width / 2, update.Height / 2)))));
+                    InDialog<MessageForm>(update, m => { });
                     string status = Get<Label>(form, "statusLabel").Text;
                     Assert.True(status.Contains("The file missing_b.s does not exist"), status);
 

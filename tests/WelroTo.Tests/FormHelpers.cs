@@ -100,14 +100,11 @@ namespace WelroTo.Tests
         }
 
         /// <summary>
-        /// The main window as Program.Main makes it, with a manual in Lib\Manuals.
+        /// The main window as Program.Main makes it.
         /// </summary>
         public static MainForm OpenMainForm()
         {
             LinkLib();
-            string manuals = Path.Combine(Lib, "Manuals");
-            Directory.CreateDirectory(manuals);
-            File.WriteAllText(Path.Combine(manuals, "Guide2.pdf"), "%PDF-1.4");
             MainForm form = new MainForm(null);
             form.Show();
             Application.DoEvents();

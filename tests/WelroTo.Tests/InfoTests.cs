@@ -73,6 +73,7 @@ namespace WelroTo.Tests
                     slider.Value = slider.Value == slider.Maximum ? slider.Minimum : slider.Maximum;
                     Call(slider, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                     Assert.True(echo.Text.Split(new[] { "  " }, StringSplitOptions.None).Length > 1, echo.Text);
+                    Assert.True(echo.Height > 2 * echo.Font.Height, "the echo shows one line");
                 }
             });
         }
@@ -123,7 +124,7 @@ namespace WelroTo.Tests
                     MainForm form = window.Form;
                     ShowPage(form, "Help");
                     LinkLabel[] links = Get<Panel>(form, "manualsPanelFront").Controls.OfType<LinkLabel>().ToArray();
-                    Assert.Equal(new[] { "Guide", "Setup Manual" }, links.Select(l => l.Text).OrderBy(t => t));
+                    Assert.Equal(new[] { "Setup Manual", "VELTAFEN-3 User Manual.pdf" }, links.Select(l => l.Text).OrderBy(t => t));
                     List<string> seen = new List<string>();
                     using (Answer("Close", seen))
                     {
@@ -132,18 +133,28 @@ namespace WelroTo.Tests
                     Assert.Equal("start Process Error", seen[0]);
                 }
             });
-            Directory.Delete(Path.Combine(Lib, "Manuals"), true);
-            OnNewThread(() =>
+            // The shipped manual is moved aside and back, as later tests start with it.
+            string manuals = Path.Combine(Lib, "Manuals");
+            File.Delete(Path.Combine(manuals, "Setup Manual1.2.pdf"));
+            Directory.Move(manuals, manuals + ".aside");
+            try
             {
-                using (MainForm form = new MainForm(null))
+                OnNewThread(() =>
                 {
-                    form.Show();
-                    LinkLabel none = Get<Panel>(form, "manualsPanelFront").Controls.OfType<LinkLabel>().Single();
-                    Assert.Equal("Manuals Not Installed", none.Text);
-                    Assert.False(none.Links[0].Enabled);
-                    form.Close();
-                }
-            });
+                    using (MainForm form = new MainForm(null))
+                    {
+                        form.Show();
+                        LinkLabel none = Get<Panel>(form, "manualsPanelFront").Controls.OfType<LinkLabel>().Single();
+                        Assert.Equal("Manuals Not Installed", none.Text);
+                        Assert.False(none.Links[0].Enabled);
+                        form.Close();
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Move(manuals + ".aside", manuals);
+            }
         }
 
         [Fact]

@@ -123,6 +123,7 @@ namespace EvnoTra.Connections
                 throw new TimeoutException("No reply within " + read_timeout + " ms");
             }
             byte[] bytes = new byte[4096];
+            socket.ReceiveTimeout = read_timeout;
             int n = socket.Receive(bytes);
             if (n == 0)
             {

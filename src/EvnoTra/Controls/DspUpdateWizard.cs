@@ -1023,7 +1023,7 @@ namespace EvnoTra.Controls
             this.updateStatusLabel.AutoSize = true;
             this.updateStatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.updateStatusLabel.Location = new System.Drawing.Point(17, 80);
-            this.updateStatusLabel.MaximumSize = new System.Drawing.Size(468, 13);
+            this.updateStatusLabel.MaximumSize = new System.Drawing.Size(468, 15);
             this.updateStatusLabel.MinimumSize = new System.Drawing.Size(468, 13);
             this.updateStatusLabel.Name = "updateStatusLabel";
             this.updateStatusLabel.Size = new System.Drawing.Size(468, 13);

@@ -21,6 +21,11 @@ namespace EvnoTra.Controls
 		/// </summary>
 		private const int THUMB_OFFSET = 13;
 
+		/// <summary>
+		/// How far the form's font scaling has stretched the control and its track bar.
+		/// </summary>
+		private float scale = 1;
+
 		public LabelTypes LabelType { get; set; }
 		public TickTypes TickType { get; set; }
 		public string ActualMinimum { get; set; }
@@ -67,6 +72,12 @@ namespace EvnoTra.Controls
 			}
 		}
 
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			scale *= factor.Width;
+			base.ScaleControl(factor, specified);
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
@@ -81,7 +92,7 @@ namespace EvnoTra.Controls
 				string[] names = Names();
 				for (int i = 0; i < Ticks; i++)
 				{
-					int x = XPositionFirst + i * (XPositionLast - XPositionFirst) / (Ticks - 1) + THUMB_OFFSET;
+					int x = (int)((XPositionFirst + i * (XPositionLast - XPositionFirst) / (Ticks - 1) + THUMB_OFFSET) * scale);
 					e.Graphics.DrawLine(pen, x, Height - 4, x, Height - 1);
 					string text = TickText(names, TickType == TickTypes.HalfTickMarks, MinimumValue, MaximumValue, Ticks, i);
 					if (i == 0 && names == null && !string.IsNullOrEmpty(ActualMinimum))

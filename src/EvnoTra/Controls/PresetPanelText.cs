@@ -82,7 +82,7 @@ namespace EvnoTra.Controls
             this.presetErrorLabel.ForeColor = System.Drawing.Color.DimGray;
             this.presetErrorLabel.Location = new System.Drawing.Point(10, 70);
             this.presetErrorLabel.Margin = new System.Windows.Forms.Padding(0);
-            this.presetErrorLabel.MaximumSize = new System.Drawing.Size(565, 16);
+            this.presetErrorLabel.MaximumSize = new System.Drawing.Size(565, 17);
             this.presetErrorLabel.Name = "presetErrorLabel";
             this.presetErrorLabel.Size = new System.Drawing.Size(0, 16);
             this.presetErrorLabel.TabIndex = 0;
