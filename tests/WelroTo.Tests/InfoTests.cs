@@ -115,9 +115,10 @@ namespace WelroTo.Tests
         [Fact]
         public void ManualLinksFollowTheManualsFolder()
         {
+            string manuals = Path.Combine(Lib, "Manuals");
+            string manual = Path.Combine(manuals, "Setup Manual1.2.pdf");
             OnNewThread(() =>
             {
-                string manual = Path.Combine(Lib, "Manuals", "Setup Manual1.2.pdf");
                 File.WriteAllText(manual, "%PDF-1.4");
                 using (Window window = new Window())
                 {
@@ -134,8 +135,7 @@ namespace WelroTo.Tests
                 }
             });
             // The shipped manual is moved aside and back, as later tests start with it.
-            string manuals = Path.Combine(Lib, "Manuals");
-            File.Delete(Path.Combine(manuals, "Setup Manual1.2.pdf"));
+            File.Delete(manual);
             Directory.Move(manuals, manuals + ".aside");
             try
             {
