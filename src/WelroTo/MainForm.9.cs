@@ -29,7 +29,7 @@ namespace WelroTo
 
         private void MainForm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Nothing in the tree implies a key function
+            // The form previews every key (KeyPreview) and leaves each to the control that has focus
         }
 
         private void MainForm_Closed(object sender, System.EventArgs e)

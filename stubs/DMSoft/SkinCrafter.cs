@@ -2,7 +2,7 @@ namespace DMSoft
 {
 	/// <summary>
 	/// Stand-in for the third-party DMSoft SkinCrafter skinning engine, which is a Windows-only
-	/// product that cannot be had here. It has the members the program calls and skins nothing:
+	/// product that is not available. It has the members the program calls and skins nothing:
 	/// every call does nothing, and no licence key is kept or accepted.
 	/// </summary>
 	public class SkinCrafter

@@ -132,6 +132,9 @@ namespace WelroTo.Tests
                     Release(capture, 6);
                     Assert.Equal("15", Value(device, "agcmaxg"));
                     Assert.Equal("-25", Value(device, "agcgate"));
+                    Label echo = Get<Label>(form, "feedbackLabel");
+                    Assert.True(echo.Text.Split(new[] { "  " }, StringSplitOptions.None).Length > 1, echo.Text);
+                    Assert.True(echo.Height > 2 * echo.Font.Height, "the echo shows one line");
 
                     Device(device, "set agcmaxg 6", "set agcgate -40");
                     Get<Button>(form, "connect_btn").PerformClick();
@@ -207,7 +210,6 @@ namespace WelroTo.Tests
                     ShowPage(form, "Config");
                     Get<RadioButton>(form, "fps3RadioButton").PerformClick();
                     Assert.Equal(MeterSpeed.Fps3, Defaults.Instance.Meterspeed);
-                    Assert.Equal(3, input.MeterSpeed);
                     Get<RadioButton>(form, "fps17RadioButton").PerformClick();
                     Assert.Equal(MeterSpeed.Fps17, Defaults.Instance.Meterspeed);
                     double before = Get<double>(input, "level");

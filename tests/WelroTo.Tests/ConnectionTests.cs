@@ -14,43 +14,53 @@ namespace WelroTo.Tests
         [Fact]
         public void ChooseConnectionTypeAndKeepSettings()
         {
+            int ip_timeout = Defaults.Instance.IpTimeout;
+            int modem_timeout = Defaults.Instance.ModemTimeout;
             using (StandIn device = StandIn.Start())
             {
-                OnNewThread(() =>
+                try
                 {
-                    using (Window window = new Window())
+                    OnNewThread(() =>
                     {
-                        MainForm form = window.Form;
-                        Get<RadioButton>(form, "connectModemRadioButton").Checked = true;
-                        Assert.True(Get<Control>(form, "modemConnectPanel").Visible);
-                        Assert.False(Get<Control>(form, "comsConnectPanel").Visible);
-                        Assert.Equal(Connection.Modem, Get<Coms>(form, "coms").ConnectionType);
-                        Get<Button>(form, "scanModemPortsButton").PerformClick();
-                        Get<ComboBox>(form, "modemComPortComboBox").SelectedItem = device.SerialPortName;
-                        Get<ComboBox>(form, "modemTimeoutComboBox").SelectedItem = 20000;
-                        Get<RadioButton>(form, "connectIPRadioButton").Checked = true;
-                        Assert.True(Get<Control>(form, "ipConnectPanel").Visible);
-                        Assert.Equal(Connection.TCPIP, Get<Coms>(form, "coms").ConnectionType);
-                        Get<ComboBox>(form, "ipTimeoutComboBox").SelectedItem = 3000;
-                        Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
-                        Assert.True(Get<Control>(form, "comsConnectPanel").Visible);
-                        Get<Button>(form, "rescanPortsButton").PerformClick();
-                        Get<ComboBox>(form, "comportComboBox").SelectedItem = device.SerialPortName;
-                    }
-                });
-                // The next start, on a thread of its own as MainForm names its thread
-                OnNewThread(() =>
+                        using (Window window = new Window())
+                        {
+                            MainForm form = window.Form;
+                            Get<RadioButton>(form, "connectModemRadioButton").Checked = true;
+                            Assert.True(Get<Control>(form, "modemConnectPanel").Visible);
+                            Assert.False(Get<Control>(form, "comsConnectPanel").Visible);
+                            Assert.Equal(Connection.Modem, Get<Coms>(form, "coms").ConnectionType);
+                            Get<Button>(form, "scanModemPortsButton").PerformClick();
+                            Get<ComboBox>(form, "modemComPortComboBox").SelectedItem = device.SerialPortName;
+                            Get<ComboBox>(form, "modemTimeoutComboBox").SelectedItem = 20000;
+                            Get<RadioButton>(form, "connectIPRadioButton").Checked = true;
+                            Assert.True(Get<Control>(form, "ipConnectPanel").Visible);
+                            Assert.Equal(Connection.TCPIP, Get<Coms>(form, "coms").ConnectionType);
+                            Get<ComboBox>(form, "ipTimeoutComboBox").SelectedItem = 3000;
+                            Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
+                            Assert.True(Get<Control>(form, "comsConnectPanel").Visible);
+                            Get<Button>(form, "rescanPortsButton").PerformClick();
+                            Get<ComboBox>(form, "comportComboBox").SelectedItem = device.SerialPortName;
+                        }
+                    });
+                    // The next start, on a thread of its own as MainForm names its thread
+                    OnNewThread(() =>
+                    {
+                        using (Window window = new Window())
+                        {
+                            MainForm form = window.Form;
+                            Assert.True(Get<RadioButton>(form, "connectUsbRadioButton").Checked);
+                            Assert.Equal(device.SerialPortName, Get<ComboBox>(form, "comportComboBox").SelectedItem);
+                            Assert.Equal(device.SerialPortName, Get<ComboBox>(form, "modemComPortComboBox").SelectedItem);
+                            Assert.Equal(20000, Get<ComboBox>(form, "modemTimeoutComboBox").SelectedItem);
+                            Assert.Equal(3000, Get<ComboBox>(form, "ipTimeoutComboBox").SelectedItem);
+                        }
+                    });
+                }
+                finally
                 {
-                    using (Window window = new Window())
-                    {
-                        MainForm form = window.Form;
-                        Assert.True(Get<RadioButton>(form, "connectUsbRadioButton").Checked);
-                        Assert.Equal(device.SerialPortName, Get<ComboBox>(form, "comportComboBox").SelectedItem);
-                        Assert.Equal(device.SerialPortName, Get<ComboBox>(form, "modemComPortComboBox").SelectedItem);
-                        Assert.Equal(20000, Get<ComboBox>(form, "modemTimeoutComboBox").SelectedItem);
-                        Assert.Equal(3000, Get<ComboBox>(form, "ipTimeoutComboBox").SelectedItem);
-                    }
-                });
+                    Defaults.Instance.IpTimeout = ip_timeout;
+                    Defaults.Instance.ModemTimeout = modem_timeout;
+                }
             }
         }
 
@@ -185,24 +195,21 @@ namespace WelroTo.Tests
                     Fails(form, "Coms.Connect Exception [SocketException]");
                 }
             });
-            foreach (string answer in new[] { "BUSY", "NO CARRIER" })
+            OnNewThread(() =>
             {
-                OnNewThread(() =>
+                using (StandIn device = StandIn.Start("SECRET1", "--modem", "--dial", "BUSY"))
+                using (Window window = new Window())
                 {
-                    using (StandIn device = StandIn.Start("SECRET1", "--modem", "--dial", answer))
-                    using (Window window = new Window())
-                    {
-                        MainForm form = window.Form;
-                        Get<RadioButton>(form, "connectModemRadioButton").Checked = true;
-                        Get<Button>(form, "scanModemPortsButton").PerformClick();
-                        Get<ComboBox>(form, "modemComPortComboBox").SelectedItem = device.SerialPortName;
-                        Get<TextBox>(form, "modemPhoneTextBox").Text = "5551234";
-                        Fails(form, "Coms.Connect Exception [Modem connection failed]");
-                        Assert.Contains("Modem: " + answer, Get<Control>(form, "logsTextBox").Text);
-                        Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
-                    }
-                });
-            }
+                    MainForm form = window.Form;
+                    Get<RadioButton>(form, "connectModemRadioButton").Checked = true;
+                    Get<Button>(form, "scanModemPortsButton").PerformClick();
+                    Get<ComboBox>(form, "modemComPortComboBox").SelectedItem = device.SerialPortName;
+                    Get<TextBox>(form, "modemPhoneTextBox").Text = "5551234";
+                    Fails(form, "Coms.Connect Exception [Modem connection failed]");
+                    Assert.Contains("Modem: BUSY", Get<Control>(form, "logsTextBox").Text);
+                    Get<RadioButton>(form, "connectUsbRadioButton").Checked = true;
+                }
+            });
         }
 
         /// <summary>

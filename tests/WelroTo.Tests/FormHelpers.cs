@@ -12,9 +12,6 @@ using Xunit;
 namespace WelroTo.Tests
 {
     /// <summary>
-    /// Reaches the form's private controls and pumps its messages while a worker thread works.
-    /// </summary>
-    /// <summary>
     /// The main window as Program.Main makes it; disposing closes it as the user does, which ends
     /// the session.
     /// </summary>
@@ -29,6 +26,9 @@ namespace WelroTo.Tests
         }
     }
 
+    /// <summary>
+    /// Reaches the form's private controls and pumps its messages while a worker thread works.
+    /// </summary>
     static class FormHelpers
     {
         /// <summary>

@@ -54,31 +54,6 @@ namespace WelroTo.Tests
         }
 
         [Fact]
-        public void EchoKeepsEveryLineOfAnEasySliderSend()
-        {
-            OnNewThread(() =>
-            {
-                using (StandIn device = StandIn.Start())
-                using (Window window = new Window())
-                {
-                    MainForm form = window.Form;
-                    ConnectTcp(form, device);
-                    Login(form);
-                    Label echo = Get<Label>(form, "feedbackLabel");
-                    Assert.Equal("Login OK", echo.Text);
-                    ShowPage(form, "Modes");
-                    Get<Button>(form, "modesButton").PerformClick();
-                    ShowPage(form, "Volume Correction");
-                    TrackBar slider = Get<TrackBar>(form, "easyCaptureRangeTrackBar");
-                    slider.Value = slider.Value == slider.Maximum ? slider.Minimum : slider.Maximum;
-                    Call(slider, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                    Assert.True(echo.Text.Split(new[] { "  " }, StringSplitOptions.None).Length > 1, echo.Text);
-                    Assert.True(echo.Height > 2 * echo.Font.Height, "the echo shows one line");
-                }
-            });
-        }
-
-        [Fact]
         public void HelpPanelsShowTheirTopicsAndMissingOneFallsBack()
         {
             OnNewThread(() =>

@@ -21,6 +21,7 @@ namespace EvnoTra.Controls
 		private double level = double.NaN;
 		private bool gated;
 		private bool bar_off;
+		private int meter_speed;
 
 		public BarsControl(MainForm form, string name)
 		{
@@ -33,7 +34,7 @@ namespace EvnoTra.Controls
 		/// <summary>
 		/// Frames per second (25, 17, 12 or 3) of the meter lines.
 		/// </summary>
-		public int MeterSpeed { get; set; }
+		public int MeterSpeed { get { return meter_speed; } set { meter_speed = value; } }
 		public bool IsGated { set { if (gated != value) { gated = value; Invalidate(); } } }
 		public bool LimiterBarOff { set { if (bar_off != value) { bar_off = value; Invalidate(); } } }
 		public string InputLevel { set { SetLevel(value); } }

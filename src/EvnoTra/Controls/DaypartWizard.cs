@@ -116,7 +116,14 @@ namespace EvnoTra.Controls
 		private bool ReadSchedule()
 		{
 			string[] lines = coms.RemoteScheduleShow().Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-			int start = Array.FindIndex(lines, l => l.StartsWith("schedshow:"));
+			int start = -1;
+			for (int i = 0; i < lines.Length && start < 0; i++)
+			{
+				if (lines[i].StartsWith("schedshow:"))
+				{
+					start = i;
+				}
+			}
 			if (start < 0)
 			{
 				return false;

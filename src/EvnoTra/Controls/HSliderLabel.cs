@@ -26,15 +26,25 @@ namespace EvnoTra.Controls
 		/// </summary>
 		private float scale = 1;
 
-		public LabelTypes LabelType { get; set; }
-		public TickTypes TickType { get; set; }
-		public string ActualMinimum { get; set; }
-		public int MinimumValue { get; set; }
-		public int MaximumValue { get; set; }
-		public int Ticks { get; set; }
-		public int XPositionFirst { get; set; }
-		public int XPositionLast { get; set; }
-		public int YPosition { get; set; }
+		private LabelTypes label_type;
+		private TickTypes tick_type;
+		private string actual_minimum;
+		private int minimum_value;
+		private int maximum_value;
+		private int ticks;
+		private int x_position_first;
+		private int x_position_last;
+		private int y_position;
+
+		public LabelTypes LabelType { get { return label_type; } set { label_type = value; } }
+		public TickTypes TickType { get { return tick_type; } set { tick_type = value; } }
+		public string ActualMinimum { get { return actual_minimum; } set { actual_minimum = value; } }
+		public int MinimumValue { get { return minimum_value; } set { minimum_value = value; } }
+		public int MaximumValue { get { return maximum_value; } set { maximum_value = value; } }
+		public int Ticks { get { return ticks; } set { ticks = value; } }
+		public int XPositionFirst { get { return x_position_first; } set { x_position_first = value; } }
+		public int XPositionLast { get { return x_position_last; } set { x_position_last = value; } }
+		public int YPosition { get { return y_position; } set { y_position = value; } }
 
 		public HSliderLabel()
 		{

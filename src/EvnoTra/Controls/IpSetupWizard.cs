@@ -67,7 +67,14 @@ namespace EvnoTra.Controls
 		private bool ReadSettings()
 		{
 			string[] lines = coms.IpShow().Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-			int start = Array.FindIndex(lines, l => l.StartsWith("ip.txt read"));
+			int start = -1;
+			for (int i = 0; i < lines.Length && start < 0; i++)
+			{
+				if (lines[i].StartsWith("ip.txt read"))
+				{
+					start = i;
+				}
+			}
 			if (start < 0)
 			{
 				return false;

@@ -18,7 +18,9 @@ namespace EvnoTra.Controls
 		private const int BAR_TOP = 4;
 		private const int BAR_HEIGHT = 146;
 
-		public MeterLabelTypes MeterType { get; set; }
+		private MeterLabelTypes meter_type;
+
+		public MeterLabelTypes MeterType { get { return meter_type; } set { meter_type = value; } }
 
 		public MeterLabel()
 		{

@@ -13,13 +13,21 @@ namespace EvnoTra.Controls
 		public enum LabelTypes { Numbered, AgcSlope }
 		public enum TickTypes { AllTickMarks, HalfTickMarks }
 
-		public LabelTypes LabelType { get; set; }
-		public TickTypes TickType { get; set; }
-		public int MinimumValue { get; set; }
-		public int MaximumValue { get; set; }
-		public int Ticks { get; set; }
-		public int YPositionFirst { get; set; }
-		public int YPositionLast { get; set; }
+		private LabelTypes label_type;
+		private TickTypes tick_type;
+		private int minimum_value;
+		private int maximum_value;
+		private int ticks;
+		private int y_position_first;
+		private int y_position_last;
+
+		public LabelTypes LabelType { get { return label_type; } set { label_type = value; } }
+		public TickTypes TickType { get { return tick_type; } set { tick_type = value; } }
+		public int MinimumValue { get { return minimum_value; } set { minimum_value = value; } }
+		public int MaximumValue { get { return maximum_value; } set { maximum_value = value; } }
+		public int Ticks { get { return ticks; } set { ticks = value; } }
+		public int YPositionFirst { get { return y_position_first; } set { y_position_first = value; } }
+		public int YPositionLast { get { return y_position_last; } set { y_position_last = value; } }
 
 		public VSliderLabel()
 		{

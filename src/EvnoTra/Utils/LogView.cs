@@ -82,7 +82,7 @@ namespace EvnoTra.Utils
                 if (count > 0)
                 {
                     // Labels are added newest first; combobox entry 0 is this session, so entry k
-                    // maps to audit index k - 1 in ShowLog.
+                    // holds stored log GetCount - k, as ShowLog reads it.
                     for (int i = count - 1; i >= 0; i--)
                     {
                         try
