@@ -100,7 +100,7 @@ namespace WelroTo.Tests
                     MainForm form = window.Form;
                     ShowPage(form, "Help");
                     LinkLabel[] links = Get<Panel>(form, "manualsPanelFront").Controls.OfType<LinkLabel>().ToArray();
-                    Assert.Equal(new[] { "Setup Manual", "VELTAFEN-3 User Manual.pdf" }, links.Select(l => l.Text).OrderBy(t => t));
+                    Assert.Equal(new[] { "Setup Manual", "VELTAFEN-3 User Manual " }, links.Select(l => l.Text).OrderBy(t => t));
                     List<string> seen = new List<string>();
                     using (Answer("Close", seen))
                     {

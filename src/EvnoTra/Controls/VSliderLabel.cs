@@ -13,6 +13,11 @@ namespace EvnoTra.Controls
 		public enum LabelTypes { Numbered, AgcSlope }
 		public enum TickTypes { AllTickMarks, HalfTickMarks }
 
+		/// <summary>
+		/// How far the form's font scaling has stretched the control and its track bar.
+		/// </summary>
+		private float scale = 1;
+
 		private LabelTypes label_type;
 		private TickTypes tick_type;
 		private int minimum_value;
@@ -35,6 +40,12 @@ namespace EvnoTra.Controls
 				| ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
 		}
 
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			scale *= factor.Height;
+			base.ScaleControl(factor, specified);
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
@@ -49,7 +60,7 @@ namespace EvnoTra.Controls
 				for (int i = 0; i < Ticks; i++)
 				{
 					// Tick 0 is the top, which is the maximum; the text's middle is on the tick.
-					int y = YPositionFirst + i * (YPositionLast - YPositionFirst) / (Ticks - 1);
+					int y = (int)((YPositionFirst + i * (YPositionLast - YPositionFirst) / (Ticks - 1)) * scale);
 					int mid = y + Font.Height / 2;
 					e.Graphics.DrawLine(pen, Width - 4, mid, Width - 1, mid);
 					string text = HSliderLabel.TickText(null, TickType == TickTypes.HalfTickMarks, MaximumValue, MinimumValue, Ticks, i);
