@@ -685,12 +685,11 @@ namespace WelroTo
                     // records that the change applies on the next start.
                     if (!mf.Disposing && !mf.IsDisposed)
                     {
-                        if (mf.ShowDialog() == DialogResult.OK)
+                        DialogResult result = mf.ShowDialog();
+                        // Disposed whatever the answer, before the restart that OK leads to.
+                        mf.Dispose();
+                        if (result == DialogResult.OK)
                         {
-                            // Disposed only on OK, because the restart follows. On other results
-                            // the form is left for the garbage collector.
-                            mf.Dispose();
-
                             Defaults.Instance.IsSkinned = true;
                             // ShutDown runs before Application.Restart so the current session is
                             // closed down before the new instance starts.
@@ -725,10 +724,10 @@ namespace WelroTo
                     MessageForm mf = new MessageForm(MessageType.RichText, this.help_text.RemoveSkin, "Remove Selrolio Skin", ButtonType.OKLater, IconType.Question);
                     if (!mf.Disposing && !mf.IsDisposed)
                     {
-                        if (mf.ShowDialog() == DialogResult.OK)
+                        DialogResult result = mf.ShowDialog();
+                        mf.Dispose();
+                        if (result == DialogResult.OK)
                         {
-                            mf.Dispose();
-
                             Defaults.Instance.IsSkinned = false;
                             this.ShutDown();
                             Application.Restart();

@@ -590,6 +590,7 @@ namespace WelroTo {
 			// still usable.
 			if(!uw.Disposing && !uw.IsDisposed) {
 				uw.ShowDialog();
+				uw.Dispose();
 			}
 			// Put the saved connection type back whichever way the wizard closed, so normal
 			// parameter traffic resumes on the original link.

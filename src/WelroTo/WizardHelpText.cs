@@ -93,9 +93,10 @@ namespace WelroTo
                         {
                             switch (name)
                             {
-                                // UpdateSame, UpdateOlder, UpdateNewerHardware and
-                                // UpdateOlderHardware have no case here, so they always keep the
-                                // error text.
+                                case "UpdateWizardSame": e_updatesame = data; break;
+                                case "UpdateWizardOlder": e_updateolder = data; break;
+                                case "UpdateWizardNewerHardware": e_updatenewerhardware = data; break;
+                                case "UpdateWizardOlderHardware": e_updateolderhardware = data; break;
                                 case "UpdateWizardCompleted": e_updatecompleted = data; break;
                                 case "UpdateWizardIntro": e_updateintro = data; break;
                                 case "UpdateWizardError": e_updateerror = data; break;

@@ -180,11 +180,13 @@ namespace WelroTo.Tests
                     modes.PerformClick();
                     Assert.True(Defaults.Instance.IsModeEasy);
                     Assert.Equal("Expert Mode", modes.Text);
+                    Assert.StartsWith("Easy Mode:", Get<RichTextBox>(form, "modesTextBox").Text);
                     Assert.Equal("Volume Correction", Get<TreeView>(form, "menuList").SelectedNode.Text);
                     Assert.False(Get<Button>(form, "saveButton").Enabled);
                     ShowPage(form, "Modes");
                     modes.PerformClick();
                     Assert.True(Defaults.Instance.IsModeExpert);
+                    Assert.StartsWith("Expert Mode:", Get<RichTextBox>(form, "modesTextBox").Text);
                     Assert.Equal("AGC Basic", Get<TreeView>(form, "menuList").SelectedNode.Text);
                 }
             });

@@ -138,22 +138,22 @@ namespace WelroTo.Tests
                         Get<ComboBox>(form, "modemComPortComboBox").SelectedItem = device.SerialPortName;
                         Get<TextBox>(form, "modemPhoneTextBox").Text = "5551234";
                         string modem_text = null;
-                        bool speed_shown = false;
+                        bool box_shown = false;
                         Timer watch = new Timer { Interval = 50 };
                         watch.Tick += delegate
                         {
                             ModemWaitForm wait = Application.OpenForms.OfType<ModemWaitForm>().FirstOrDefault();
                             if (wait != null) modem_text = Get<Control>(wait, "waitTextBox").Text;
-                            // GetConnectSpeed shows the speed in a message box
-                            Form speed = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                            if (speed != null) { speed_shown = true; speed.Invoke((Action)speed.Close); }
+                            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                            if (box != null) { box_shown = true; box.Invoke((Action)box.Close); }
                         };
                         watch.Start();
                         Get<Button>(form, "connect_btn").PerformClick();
                         Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Disconnect"), Get<Label>(form, "statusLabel").Text);
                         watch.Stop();
                         Assert.Contains("ATDT5551234", modem_text);
-                        Assert.True(speed_shown);
+                        Assert.False(box_shown);
+                        Assert.Contains("Modem: CONNECT <33600>", Get<RichTextBox>(form, "logsTextBox").Text);
                         Login(form);
                         Get<Button>(form, "connect_btn").PerformClick();
                         Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Connect"));

@@ -188,11 +188,7 @@ namespace WelroTo.Tests
                     string folder = Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "New");
                     Directory.CreateDirectory(folder);
                     File.WriteAllText(Path.Combine(folder, "manifest.txt"), "version 3.20\r\nupload.s 100\r\nfw_a.s 150\r\nmissing_b.s 150\r\n");
-                    File.WriteAllLines(Path.Combine(folder, "upload.s"), Enumerable.Range(0, 99).Select(i => "S1" + i.ToString("X4")).Concat(new[] { "S9030000FC" }));
-                    foreach (string name in new[] { "fw_a.s", "fw_b.s" })
-                    {
-                        File.WriteAllLines(Path.Combine(folder, name), Enumerable.Range(0, 149).Select(i => "S2" + i.ToString("X6")).Concat(new[] { "S804000000FB" }));
-                    }
+                    UploadFiles(folder, 100, 150);
                     ConnectSerial(form, device);
                     Login(form);
                     ShowPage(form, "Config");
@@ -216,21 +212,57 @@ namespace WelroTo.Tests
                     Assert.Contains("Stated line count is > actual for: fw_b.s", Get<RichTextBox>(form, "logsTextBox").Text);
 
                     File.WriteAllText(Path.Combine(folder, "manifest.txt"), "version 3.20\r\nupload.s 100\r\nfw_a.s 150\r\nfw_b.s 150\r\n");
-                    InDialog<DspUpdateWizard>(Get<Button>(form, "updateDspButton"), w =>
-                    {
-                        Button next = Get<Button>(w, "updateNextButton");
-                        next.PerformClick();
-                        Assert.Contains("3.20", Get<RichTextBox>(w, "warningRichTextBox").Text);
-                        next.PerformClick();
-                        Assert.True(Until(() => next.Enabled, 60000), "upload did not end: " + Get<Label>(w, "updateStatusLabel").Text);
-                        Assert.Equal("Update Complete", Get<GroupBox>(w, "warningGroupBox").Text);
-                        ProgressBar bar = Get<ProgressBar>(w, "updateProgressBar");
-                        Assert.True(bar.Value > bar.Maximum - 30);
-                    });
-                    Assert.StartsWith("Update Complete", Get<Label>(form, "statusLabel").Text);
+                    Assert.True(Upload(form) > 420 - 30);
+                }
+            });
+            // Files with fewer lines in all than the bar has ticks move it one tick a line.
+            OnNewThread(() =>
+            {
+                using (StandIn device = StandIn.Start("SECRET1", "--cal", "YOUR_PASSWORD_HERE"))
+                using (Window window = new Window())
+                {
+                    string folder = Path.Combine(Application.StartupPath, "Lib", "DspUpdate", "New");
+                    File.WriteAllText(Path.Combine(folder, "manifest.txt"), "version 3.20\r\nupload.s 10\r\nfw_a.s 20\r\nfw_b.s 20\r\n");
+                    UploadFiles(folder, 10, 20);
+                    ConnectSerial(window.Form, device);
+                    Login(window.Form);
+                    ShowPage(window.Form, "Config");
+                    Assert.Equal(50, Upload(window.Form));
                     Directory.Delete(Path.GetDirectoryName(folder), true);
                 }
             });
+        }
+
+        /// <summary>
+        /// Writes the upload file and the two firmware files, each of S-records ended by its end record.
+        /// </summary>
+        private static void UploadFiles(string folder, int upload_lines, int fw_lines)
+        {
+            File.WriteAllLines(Path.Combine(folder, "upload.s"), Enumerable.Range(0, upload_lines - 1).Select(i => "S1" + i.ToString("X4")).Concat(new[] { "S9030000FC" }));
+            foreach (string name in new[] { "fw_a.s", "fw_b.s" })
+            {
+                File.WriteAllLines(Path.Combine(folder, name), Enumerable.Range(0, fw_lines - 1).Select(i => "S2" + i.ToString("X6")).Concat(new[] { "S804000000FB" }));
+            }
+        }
+
+        /// <summary>
+        /// Runs the wizard from Next to the end of the upload; the progress bar's last value.
+        /// </summary>
+        private static int Upload(MainForm form)
+        {
+            int ticks = 0;
+            InDialog<DspUpdateWizard>(Get<Button>(form, "updateDspButton"), w =>
+            {
+                Button next = Get<Button>(w, "updateNextButton");
+                next.PerformClick();
+                Assert.Contains("3.20", Get<RichTextBox>(w, "warningRichTextBox").Text);
+                next.PerformClick();
+                Assert.True(Until(() => next.Enabled, 60000), "upload did not end: " + Get<Label>(w, "updateStatusLabel").Text);
+                Assert.Equal("Update Complete", Get<GroupBox>(w, "warningGroupBox").Text);
+                ticks = Get<ProgressBar>(w, "updateProgressBar").Value;
+            });
+            Assert.StartsWith("Update Complete", Get<Label>(form, "statusLabel").Text);
+            return ticks;
         }
     }
 }

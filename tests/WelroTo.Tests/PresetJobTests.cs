@@ -92,6 +92,26 @@ namespace WelroTo.Tests
                     Assert.StartsWith("10", Get<TextBox>(form, "agcmaxgTextBox").Text);
                 }
             });
+            // Set up for expert mode alone, the program loads the device's presets the same way.
+            Call(Defaults.Instance, "Set", "MultiMode", "Off");
+            try
+            {
+                OnNewThread(() =>
+                {
+                    using (StandIn device = StandIn.Start())
+                    using (Window window = new Window())
+                    {
+                        OpenPresets(window.Form, device);
+                        Assert.Equal("factory3", Get<Button>(window.Form, "factoryPresetButton3").Text);
+                        Click(window.Form, "factoryPresetButton3");
+                        Assert.Equal("6", Table(window.Form, "agcmaxg"));
+                    }
+                });
+            }
+            finally
+            {
+                Call(Defaults.Instance, "Set", "MultiMode", "On");
+            }
         }
 
         [Fact]

@@ -35,6 +35,9 @@ namespace WelroTo.Tests
             Assert.Contains("wbfa 5.00m\r\n", p.FormatFile());
             // The written file reads back as the same preset.
             Assert.Equal(write, new ExpertModePreset(p.FormatFile()).FormatWrite());
+            // A copy is changed on its own.
+            new ExpertModePreset(p).agcr = "3.00s";
+            Assert.Equal("2.00s", p.agcr);
             // A reply that lacks one of the original parameters gives an empty preset.
             Assert.True(new ExpertModePreset(Show.Replace("agcr 2.00s", "")).Empty);
         }

@@ -870,7 +870,6 @@ namespace EvnoTra.Connections
                 match = regex.Match(tempLine);
                 if (match.Success)
                 {
-                    MessageBox.Show(match.ToString());
                     return config + " <" + match.ToString() + ">";
                 }
                 else
@@ -917,7 +916,7 @@ namespace EvnoTra.Connections
             string computer_okay = ModemDefaultSettings.Instance.DefaultOkay;
             string[] errors_setup = ModemDefaultSettings.Instance.SetupErrors;
 
-            bool success = true;
+            bool success = false;
 
             // Short 1 s replies suit the escape and hang-up exchanges. The 500 ms pause before the
             // escape gives the modem the silent guard time it needs to recognise it.
@@ -931,6 +930,7 @@ namespace EvnoTra.Connections
             {
                 if (ModemWrite(esctime, EndLine.None) && ModemEcho(computer_okay, errors_setup, ErrorType.None))
                 {
+                    success = true;
                     break;
                 }
             }
@@ -939,10 +939,12 @@ namespace EvnoTra.Connections
                 form.Invoke(form.blanketErrorReport, "Coms.ModemDisconnect Exception [Failed to send escape sequence]", ErrorType.StatusLog);
             }
 
+            success = false;
             for (int i = 0; i < 3; i++)
             {
                 if (ModemWrite(hangup, EndLine.CarriageReturn) && ModemEcho(computer_okay, errors_setup, ErrorType.None))
                 {
+                    success = true;
                     break;
                 }
             }
@@ -1239,9 +1241,10 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
+            return true;
         }
 
-        return true;
+        return false;
     }
 
     public bool RemoteAutoScheduleWrite(string schedule)
@@ -1279,9 +1282,10 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
+            return true;
         }
 
-        return true;
+        return false;
     }
 
     public string GetRemoteRTC()
@@ -1316,10 +1320,11 @@ namespace EvnoTra.Connections
                 {
                     return false;
                 }
+                return true;
             }
         }
 
-        return true;
+        return false;
     }
 
     public string RemotePrelist()
@@ -2006,14 +2011,15 @@ namespace EvnoTra.Connections
 	/// <summary>
 	/// Returns 0 on success. It returns 1 when the old password was not accepted (no prompt for the
 	/// new one), 2 when the confirmation did not echo the new password and was answered "n", and 3
-	/// on a link error.
+	/// on a link error or when not connected and logged in.
 	/// </summary>
 	public int ChangePassword(string pold, string pnew)
 	{
-		int success = 0;
+		int success = 3;
 		
     	if(coms != null && Allowed)
     	{
+			success = 0;
 			StopBars();
 			
 			string echo = string.Empty;
@@ -2066,7 +2072,7 @@ namespace EvnoTra.Connections
 			}
 		}
 
-		// After code 3 the link has been closed, so metering is not restarted.
+		// After code 3 the link has been closed, or was never in use, so metering is not restarted.
 		if(success != 3)
 		{
 			StartBars();

@@ -908,8 +908,9 @@ namespace EvnoTra.Controls
 
                 // Number of lines per progress-bar tick. With the bar's maximum of 420, 8400 lines
                 // give a step of 20, and 2730 lines give 6.5, which rounds away from zero to 7.
+                // Fewer than 210 lines would round to 0, so the step is at least one line.
                 Double step = numLinesFromFiles / updateProgressBar.Maximum;
-                progressbar_step = (int)Math.Round(step, MidpointRounding.AwayFromZero);
+                progressbar_step = Math.Max(1, (int)Math.Round(step, MidpointRounding.AwayFromZero));
             }
             catch
             {
@@ -961,6 +962,11 @@ namespace EvnoTra.Controls
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            // Closing the window, or a failed start, leaves the stream open; it is released here.
+            if (disposing)
+            {
+                KillStream();
             }
             base.Dispose(disposing);
         }

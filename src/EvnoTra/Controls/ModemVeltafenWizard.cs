@@ -203,6 +203,7 @@ namespace EvnoTra.Controls
                     ErrorMessage("There was an error collecting the current modem setup.");
                 }
                 Close();
+                return;
             }
             InitializeControls();
         }

@@ -105,15 +105,17 @@ namespace EvnoTra.Controls
 
         #endregion
 
+        private Font font = new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+
         /// <summary>
-        /// Every read returns a new 8 pt font, whatever Font was assigned, and cell text is drawn
-        /// with it.
+        /// Every read returns the same 8 pt font, whatever Font was assigned, and cell text is
+        /// drawn with it.
         /// </summary>
         public override Font Font
         {
             get
             {
-                return new Font("Microsoft Sans Serif", 8, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                return font;
             }//end get
         }//Font
 
@@ -190,7 +192,7 @@ namespace EvnoTra.Controls
             Rectangle rect = new Rectangle(0, 0, bitmapWidth, bitmapHeight);
             // DrawRectangle covers width+1 by height+1 pixels, so the 108 x 64 rect fills the 109
             // x 65 bitmap.
-            g.DrawRectangle(new Pen(Color.DimGray), rect);
+            g.DrawRectangle(Pens.DimGray, rect);
             int rows_count = list.Count;
             int start = 0;
             int start2 = cellWidth;
@@ -198,11 +200,11 @@ namespace EvnoTra.Controls
             {
                 // Lines at y 16, 32 and so on sit under the header and each row except the last.
                 // An empty list draws only the header.
-                g.DrawLine(new Pen(Color.DimGray), start, start2, bitmapWidth, start2);
+                g.DrawLine(Pens.DimGray, start, start2, bitmapWidth, start2);
                 start2 += cellHeight;
             }//rof
             // The divider is at x 57 (108/2 + 3) and runs from below the header to the bottom.
-            g.DrawLine(new Pen(Color.DimGray), (bitmapWidth / 2) + 3, cellHeight, (bitmapWidth / 2) + 3, bitmapHeight);
+            g.DrawLine(Pens.DimGray, (bitmapWidth / 2) + 3, cellHeight, (bitmapWidth / 2) + 3, bitmapHeight);
 
             
             #region Header
@@ -234,6 +236,7 @@ namespace EvnoTra.Controls
             #endregion
 
             e.Graphics.DrawImageUnscaled(b, xcoord, ycoord);
+            headerFont.Dispose();
             g.Dispose();
             b.Dispose();
         }//PaintGrid

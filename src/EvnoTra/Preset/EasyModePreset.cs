@@ -38,8 +38,8 @@ namespace EvnoTra.Preset
             foreach (string line in lines)
             {
                 string trimmedLine = line.Trim();
-                // don't split the comment lines
-                if (!trimmedLine.StartsWith("//"))
+                // don't split the comment lines, nor lines of only spaces or tabs
+                if (!trimmedLine.StartsWith("//") && trimmedLine.Length > 0)
                 {
                     string[] lineParts = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                     listOfLines.Add(lineParts);
@@ -105,7 +105,7 @@ namespace EvnoTra.Preset
                     const int idIndex = 1;
                     int iIndex = 0;
 
-                    if (int.TryParse(pItem[idIndex], intstyle, invarient, out iIndex))
+                    if (pItem.Length > idIndex && int.TryParse(pItem[idIndex], intstyle, invarient, out iIndex))
                     {
                         id.Param = pItem[0];
                         id.Value = pItem[idIndex];
@@ -115,7 +115,8 @@ namespace EvnoTra.Preset
                 else
                 {
                     int itemIndex = GetIndex(pItem[0]);
-                    if (itemIndex != -1)
+                    // a name without a value is left for the default below
+                    if (itemIndex != -1 && pItem.Length > 1)
                         ItemList[itemIndex] = new PresetItem(pItem[0], pItem[1], itemIndex);
                 }
             }
@@ -217,7 +218,8 @@ namespace EvnoTra.Preset
         {
             PresetItem[] itemArray = null;
 
-            if (defs.Length >= PI_SIZE)
+            // the param name and exactly PI_SIZE values
+            if (defs.Length == PI_SIZE + 1)
             {
                 itemArray = new PresetItem[PI_SIZE];
                 string sParam = string.Empty;

@@ -91,7 +91,10 @@ namespace EvnoTra.Preset
 			
 			for (int i = 0; i < preset.ItemList.Length; i++)
 			{
-				this.ItemList[i] = preset.ItemList[i];
+				if (preset.ItemList[i] != null)
+				{
+					this.ItemList[i] = new PresetItem(preset.ItemList[i]);
+				}
 			}
 			
 			this.Identity = preset.Identity;

@@ -130,13 +130,17 @@ namespace EvnoTra.Preset
                     // expert mode
                     if( !p.Empty )
                     {
-                        // first check we're not gagged with some dios
-                        EasyModePreset easy_factory_0 = (EasyModePreset)easy_preset_list.GetFactory( 0 );
-                        // If the easy default matches the unit's current values, Match updates it,
-                        // and it is written back to easy factory(0) so both lists agree.
-                        if( easy_factory_0.Match( (ExpertModePreset)p ) )
+                        // first check we're not gagged with some dios; the easy list exists only in
+                        // multi-mode
+                        if( Defaults.Instance.IsMultiMode )
                         {
-                            easy_preset_list.AddFactory( easy_factory_0, 0 );
+                            EasyModePreset easy_factory_0 = (EasyModePreset)easy_preset_list.GetFactory( 0 );
+                            // If the easy default matches the unit's current values, Match updates
+                            // it, and it is written back to easy factory(0) so both lists agree.
+                            if( easy_factory_0.Match( (ExpertModePreset)p ) )
+                            {
+                                easy_preset_list.AddFactory( easy_factory_0, 0 );
+                            }
                         }
                         // assign the preset name (we don't get this from the hardware)
                         p.Name = preset_list.GetFactoryName( 0 );
@@ -725,9 +729,10 @@ namespace EvnoTra.Preset
             {
                 // first find this one in our presetbut we don't want a reference, we need to store
                 // a copy of the old, not the course the modified preset travels
-                PresetItem pr = new PresetItem( working_preset.GetItem( split[ 0 ] ) );
+                PresetItem pr = working_preset.GetItem( split[ 0 ] );
                 if( pr != null )
                 {
+                    pr = new PresetItem( pr );
                     undo_stack.Push( pr );
                     // ...and now update our working preset with the new right now! good idea?
                     working_preset.UpdatePreset( new PresetItem( pr.Param, split[ 1 ], pr.Id ) );

@@ -215,10 +215,10 @@ namespace EvnoTra.Utils
                                 e_upadatedsp = fileContents;
                                 break;
                             case "EasyMode":
-                                e_expertmode = fileContents;
+                                e_easymode = fileContents;
                                 break;
                             case "ExpertMode":
-                                e_easymode = fileContents;
+                                e_expertmode = fileContents;
                                 break;
                             case "SaveCpu":
                                 e_savecpu = fileContents;

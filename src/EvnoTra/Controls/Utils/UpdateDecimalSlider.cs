@@ -40,7 +40,7 @@ namespace EvnoTra.Controls.Utils
             // shows 2.50.
             lastvalue = (decimal)trackbar.Value / this.divisor;
 
-            this.textbox.Text = lastvalue.ToString("N2", invarient) + suffix;
+            this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
         }
 
         private string IncludeCutchars()
@@ -66,12 +66,12 @@ namespace EvnoTra.Controls.Utils
             if (trackbar.Value < actual_minimum) { trackbar.Value = actual_minimum; }
             else if (trackbar.Value > actual_maximum) { trackbar.Value = actual_maximum; }
             decimal tempdecimal = (decimal)trackbar.Value / divisor;
-            this.textbox.Text = tempdecimal.ToString("N2", invarient) + suffix;
+            this.textbox.Text = tempdecimal.ToString("F2", invarient) + suffix;
         } //Scroll
         public void MouseUp()
         {
             decimal tempdecimal = (decimal)trackbar.Value / divisor;
-            string send = this.parameter + " " + tempdecimal.ToString("N2", invarient) + IncludeCutchars();
+            string send = this.parameter + " " + tempdecimal.ToString("F2", invarient) + IncludeCutchars();
             if (coms.AutoSet(send))
             {
                 lastvalue = tempdecimal;
@@ -82,7 +82,7 @@ namespace EvnoTra.Controls.Utils
                 // A failed send puts both controls back to the last accepted value, e.g. 2.50 ×
                 // 100 = position 250.
                 trackbar.Value = (int)Math.Round(lastvalue * divisor, 0);
-                this.textbox.Text = lastvalue.ToString("N2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
             } //else
         } //MouseUp
         public void KeyDown()
@@ -100,14 +100,14 @@ namespace EvnoTra.Controls.Utils
             catch (Exception)
             {
                 form.blanketErrorReport("Error [Value \"" + textbox.Text + "\" is not in the correct format] Please try again...", ErrorType.Status);
-                this.textbox.Text = lastvalue.ToString("N2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
                 return;
             } //catch
             // Bounds are in trackbar units and are checked before rounding. With divisor 100 and
             // maximum 1000, 10.00 passes but 10.004 (1000.4) is rejected.
             if (tempdecimal <= actual_maximum && tempdecimal >= actual_minimum)
             {
-                string send = this.parameter + " " + inputdecimal.ToString("N2", invarient) + IncludeCutchars();
+                string send = this.parameter + " " + inputdecimal.ToString("F2", invarient) + IncludeCutchars();
 
                 if (coms.AutoSet(send))
                 {
@@ -115,18 +115,18 @@ namespace EvnoTra.Controls.Utils
                     // Controls and the undo stack change only after the device accepts the
                     // command.
                     trackbar.Value = (int)tempint;
-                    this.textbox.Text = inputdecimal.ToString("N2", invarient) + suffix;
+                    this.textbox.Text = inputdecimal.ToString("F2", invarient) + suffix;
                     form.updateUndoStack(send);
                 }//if
                 else
                 {
-                    this.textbox.Text = lastvalue.ToString("N2", invarient) + suffix;
+                    this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
                 } //else
             }//if
             else
             {
                 form.blanketErrorReport("Error [Value \"" + textbox.Text + "\" is out-of-bounds] Please try again...", ErrorType.Status);
-                this.textbox.Text = lastvalue.ToString("N2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
             } //else
         } //KeyDown
 
@@ -177,7 +177,7 @@ namespace EvnoTra.Controls.Utils
             if (tempdecimalparsed <= actual_maximum && tempdecimalparsed >= actual_minimum)
             {
                 this.trackbar.Value = (int)tempint;
-                this.textbox.Text = tempdecimal.ToString("N2", invarient) + suffix;
+                this.textbox.Text = tempdecimal.ToString("F2", invarient) + suffix;
                 this.lastvalue = tempdecimal;
             } //if
             else
