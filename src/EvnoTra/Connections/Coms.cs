@@ -1503,6 +1503,11 @@ namespace EvnoTra.Connections
                 form.Invoke(form.updateComMessage, echo);
 			}
 		}
+		else
+		{
+			// The failed write has closed the link; nothing was set.
+			success = false;
+		}
 
         return success;
     }
@@ -1569,6 +1574,10 @@ namespace EvnoTra.Connections
 
                 form.Invoke(form.updateComMessage, echo);
             }
+        }
+        else
+        {
+            success = false;
         }
 
         return success;
