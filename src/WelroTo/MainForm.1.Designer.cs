@@ -463,7 +463,7 @@ namespace WelroTo
             portAddressTextBox = new System.Windows.Forms.TextBox();
             ipAddressTextBox = new System.Windows.Forms.TextBox();
             colonLabel4 = new System.Windows.Forms.Label();
-            connecIPLabel = new System.Windows.Forms.Label();
+            connectIPLabel = new System.Windows.Forms.Label();
             connectUsbLabel = new System.Windows.Forms.Label();
             modemConnectPanel = new System.Windows.Forms.GroupBox();
             modemSetupGroupBox = new System.Windows.Forms.GroupBox();
@@ -780,7 +780,7 @@ namespace WelroTo
             agcrgTrackBar.Maximum = 200;
             agcrgTrackBar.Name = "agcrgTrackBar";
             agcrgTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcrgTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcrgTrackBar.Size = new System.Drawing.Size(32, 187);
             agcrgTrackBar.TabIndex = 0;
             agcrgTrackBar.TabStop = false;
             agcrgTrackBar.TickFrequency = 20;
@@ -849,7 +849,7 @@ namespace WelroTo
             agcagTrackBar.Maximum = 200;
             agcagTrackBar.Name = "agcagTrackBar";
             agcagTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcagTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcagTrackBar.Size = new System.Drawing.Size(32, 187);
             agcagTrackBar.TabIndex = 0;
             agcagTrackBar.TabStop = false;
             agcagTrackBar.TickFrequency = 20;
@@ -918,7 +918,7 @@ namespace WelroTo
             agcrTrackBar.Maximum = 100;
             agcrTrackBar.Name = "agcrTrackBar";
             agcrTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcrTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcrTrackBar.Size = new System.Drawing.Size(32, 187);
             agcrTrackBar.TabIndex = 0;
             agcrTrackBar.TabStop = false;
             agcrTrackBar.TickFrequency = 10;
@@ -987,7 +987,7 @@ namespace WelroTo
             agcaTrackBar.Maximum = 100;
             agcaTrackBar.Name = "agcaTrackBar";
             agcaTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcaTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcaTrackBar.Size = new System.Drawing.Size(32, 187);
             agcaTrackBar.TabIndex = 0;
             agcaTrackBar.TabStop = false;
             agcaTrackBar.TickFrequency = 10;
@@ -1019,7 +1019,7 @@ namespace WelroTo
             connectionTypePanel.Controls.Add(connectUsbRadioButton);
             connectionTypePanel.Controls.Add(connectUsbLabel);
             connectionTypePanel.Controls.Add(connectIPRadioButton);
-            connectionTypePanel.Controls.Add(connecIPLabel);
+            connectionTypePanel.Controls.Add(connectIPLabel);
             connectionTypePanel.Controls.Add(connectModemRadioButton);
             connectionTypePanel.Controls.Add(connectModemLabel);
             connectionTypePanel.Location = new System.Drawing.Point(32, 30);
@@ -1068,14 +1068,14 @@ namespace WelroTo
             connectIPRadioButton.UseVisualStyleBackColor = true;
             connectIPRadioButton.CheckedChanged += new System.EventHandler(connectIPRadioButton_CheckedChanged);
             // 
-            // connecIPLabel
+            // connectIPLabel
             // 
-            connecIPLabel.AutoSize = true;
-            connecIPLabel.Location = new System.Drawing.Point(32, 55);
-            connecIPLabel.Name = "connecIPLabel";
-            connecIPLabel.Size = new System.Drawing.Size(46, 13);
-            connecIPLabel.TabIndex = 0;
-            connecIPLabel.Text = "TCP/IP";
+            connectIPLabel.AutoSize = true;
+            connectIPLabel.Location = new System.Drawing.Point(32, 55);
+            connectIPLabel.Name = "connectIPLabel";
+            connectIPLabel.Size = new System.Drawing.Size(46, 13);
+            connectIPLabel.TabIndex = 0;
+            connectIPLabel.Text = "TCP/IP";
             // 
             // connectModemRadioButton
             // 

@@ -17,7 +17,7 @@ namespace WelroTo
             this.wbgateTrackBar.Minimum = -40;
             this.wbgateTrackBar.Name = "wbgateTrackBar";
             this.wbgateTrackBar.Orientation = Orientation.Vertical;
-            this.wbgateTrackBar.Size = new Size(WM_SETCURSOR, 187);
+            this.wbgateTrackBar.Size = new Size(32, 187);
             this.wbgateTrackBar.TabIndex = 0;
             this.wbgateTrackBar.TabStop = false;
             this.wbgateTrackBar.TickStyle = TickStyle.TopLeft;
@@ -108,7 +108,7 @@ namespace WelroTo
             this.wbdriveTrackBar.Name = "wbdriveTrackBar";
             this.wbdriveTrackBar.Orientation = Orientation.Vertical;
             this.wbdriveTrackBar.RightToLeft = RightToLeft.No;
-            this.wbdriveTrackBar.Size = new Size(WM_SETCURSOR, 187);
+            this.wbdriveTrackBar.Size = new Size(32, 187);
             this.wbdriveTrackBar.TabIndex = 0;
             this.wbdriveTrackBar.TabStop = false;
             this.wbdriveTrackBar.TickStyle = TickStyle.TopLeft;
@@ -348,7 +348,7 @@ namespace WelroTo
             this.wbsrTrackBar.Margin = new Padding(0);
             this.wbsrTrackBar.Maximum = 1000;
             this.wbsrTrackBar.Name = "wbsrTrackBar";
-            this.wbsrTrackBar.Size = new Size(330, WM_SETCURSOR);
+            this.wbsrTrackBar.Size = new Size(330, 32);
             this.wbsrTrackBar.TabIndex = 0;
             this.wbsrTrackBar.TabStop = false;
             this.wbsrTrackBar.TickStyle = TickStyle.TopLeft;
@@ -418,7 +418,7 @@ namespace WelroTo
             this.wbrgTrackBar.Margin = new Padding(0);
             this.wbrgTrackBar.Maximum = 6000;
             this.wbrgTrackBar.Name = "wbrgTrackBar";
-            this.wbrgTrackBar.Size = new Size(330, WM_SETCURSOR);
+            this.wbrgTrackBar.Size = new Size(330, 32);
             this.wbrgTrackBar.TabIndex = 0;
             this.wbrgTrackBar.TabStop = false;
             this.wbrgTrackBar.TickStyle = TickStyle.TopLeft;
@@ -487,7 +487,7 @@ namespace WelroTo
             this.wbsaTrackBar.Margin = new Padding(0);
             this.wbsaTrackBar.Maximum = 5000;
             this.wbsaTrackBar.Name = "wbsaTrackBar";
-            this.wbsaTrackBar.Size = new Size(330, WM_SETCURSOR);
+            this.wbsaTrackBar.Size = new Size(330, 32);
             this.wbsaTrackBar.TabIndex = 0;
             this.wbsaTrackBar.TabStop = false;
             this.wbsaTrackBar.TickStyle = TickStyle.TopLeft;
@@ -559,7 +559,7 @@ namespace WelroTo
             this.wbfrTrackBar.Margin = new Padding(0);
             this.wbfrTrackBar.Maximum = 5000;
             this.wbfrTrackBar.Name = "wbfrTrackBar";
-            this.wbfrTrackBar.Size = new Size(330, WM_SETCURSOR);
+            this.wbfrTrackBar.Size = new Size(330, 32);
             this.wbfrTrackBar.TabIndex = 0;
             this.wbfrTrackBar.TabStop = false;
             this.wbfrTrackBar.TickStyle = TickStyle.TopLeft;
@@ -632,7 +632,7 @@ namespace WelroTo
             this.wbfaTrackBar.Maximum = 500;
             this.wbfaTrackBar.Minimum = 1;
             this.wbfaTrackBar.Name = "wbfaTrackBar";
-            this.wbfaTrackBar.Size = new Size(330, WM_SETCURSOR);
+            this.wbfaTrackBar.Size = new Size(330, 32);
             this.wbfaTrackBar.TabIndex = 0;
             this.wbfaTrackBar.TabStop = false;
             this.wbfaTrackBar.TickFrequency = 20;
@@ -661,7 +661,7 @@ namespace WelroTo
             this.hflimPanel.Controls.Add(this.hflimTextBox);
             this.hflimPanel.Controls.Add(this.hflimLabel);
             this.hflimPanel.Controls.Add(this.hflimTrackBar);
-            this.hflimPanel.Location = new Point(WM_SETCURSOR, 130);
+            this.hflimPanel.Location = new Point(32, 130);
             this.hflimPanel.Margin = new Padding(0);
             this.hflimPanel.Name = "hflimPanel";
             this.hflimPanel.Padding = new Padding(0);
@@ -723,7 +723,7 @@ namespace WelroTo
             this.hflimTrackBar.Maximum = 0;
             this.hflimTrackBar.Minimum = -300;
             this.hflimTrackBar.Name = "hflimTrackBar";
-            this.hflimTrackBar.Size = new Size(360, WM_SETCURSOR);
+            this.hflimTrackBar.Size = new Size(360, 32);
             this.hflimTrackBar.TabIndex = 0;
             this.hflimTrackBar.TabStop = false;
             this.hflimTrackBar.TickStyle = TickStyle.TopLeft;
@@ -735,7 +735,7 @@ namespace WelroTo
             this.hfrPanel.Controls.Add(this.hfrFastRadioButton);
             this.hfrPanel.Controls.Add(this.hfrMediumRadioButton);
             this.hfrPanel.ForeColor = Color.DarkSlateGray;
-            this.hfrPanel.Location = new Point(WM_SETCURSOR, 55);
+            this.hfrPanel.Location = new Point(32, 55);
             this.hfrPanel.Name = "hfrPanel";
             this.hfrPanel.Size = new Size(210, 64);
             this.hfrPanel.TabIndex = 0;
@@ -880,7 +880,7 @@ namespace WelroTo
             this.dingainTrackBar.Maximum = 6;
             this.dingainTrackBar.Minimum = -20;
             this.dingainTrackBar.Name = "dingainTrackBar";
-            this.dingainTrackBar.Size = new Size(340, WM_SETCURSOR);
+            this.dingainTrackBar.Size = new Size(340, 32);
             this.dingainTrackBar.TabIndex = 0;
             this.dingainTrackBar.TabStop = false;
             this.dingainTrackBar.TickStyle = TickStyle.TopLeft;
@@ -956,7 +956,7 @@ namespace WelroTo
             this.aingainTrackBar.Maximum = 14;
             this.aingainTrackBar.Minimum = -8;
             this.aingainTrackBar.Name = "aingainTrackBar";
-            this.aingainTrackBar.Size = new Size(340, WM_SETCURSOR);
+            this.aingainTrackBar.Size = new Size(340, 32);
             this.aingainTrackBar.TabIndex = 0;
             this.aingainTrackBar.TabStop = false;
             this.aingainTrackBar.TickStyle = TickStyle.TopLeft;
@@ -1014,7 +1014,7 @@ namespace WelroTo
             this.hpfilnoTrackBar.Margin = new Padding(0);
             this.hpfilnoTrackBar.Maximum = 4;
             this.hpfilnoTrackBar.Name = "hpfilnoTrackBar";
-            this.hpfilnoTrackBar.Size = new Size(170, WM_SETCURSOR);
+            this.hpfilnoTrackBar.Size = new Size(170, 32);
             this.hpfilnoTrackBar.TabIndex = 0;
             this.hpfilnoTrackBar.TabStop = false;
             this.hpfilnoTrackBar.TickStyle = TickStyle.TopLeft;
@@ -1212,7 +1212,7 @@ namespace WelroTo
             this.aesoutTrackBar.Maximum = 6;
             this.aesoutTrackBar.Minimum = -20;
             this.aesoutTrackBar.Name = "aesoutTrackBar";
-            this.aesoutTrackBar.Size = new Size(335, WM_SETCURSOR);
+            this.aesoutTrackBar.Size = new Size(335, 32);
             this.aesoutTrackBar.TabIndex = 0;
             this.aesoutTrackBar.TabStop = false;
             this.aesoutTrackBar.TickStyle = TickStyle.TopLeft;

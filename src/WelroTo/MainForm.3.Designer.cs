@@ -80,7 +80,7 @@ namespace WelroTo
             easyAesoutTrackBar.Maximum = 0;
             easyAesoutTrackBar.Minimum = -20;
             easyAesoutTrackBar.Name = "easyAesoutTrackBar";
-            easyAesoutTrackBar.Size = new System.Drawing.Size(310, WM_SETCURSOR);
+            easyAesoutTrackBar.Size = new System.Drawing.Size(310, 32);
             easyAesoutTrackBar.TabIndex = 0;
             easyAesoutTrackBar.TabStop = false;
             easyAesoutTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -140,7 +140,7 @@ namespace WelroTo
             easyAlogoutTrackBar.Maximum = 18;
             easyAlogoutTrackBar.Minimum = -6;
             easyAlogoutTrackBar.Name = "easyAlogoutTrackBar";
-            easyAlogoutTrackBar.Size = new System.Drawing.Size(310, WM_SETCURSOR);
+            easyAlogoutTrackBar.Size = new System.Drawing.Size(310, 32);
             easyAlogoutTrackBar.TabIndex = 0;
             easyAlogoutTrackBar.TabStop = false;
             easyAlogoutTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -838,7 +838,7 @@ namespace WelroTo
             alarmLeftTrackBar.Maximum = 0;
             alarmLeftTrackBar.Minimum = -60;
             alarmLeftTrackBar.Name = "alarmLeftTrackBar";
-            alarmLeftTrackBar.Size = new System.Drawing.Size(340, WM_SETCURSOR);
+            alarmLeftTrackBar.Size = new System.Drawing.Size(340, 32);
             alarmLeftTrackBar.TabIndex = 0;
             alarmLeftTrackBar.TabStop = false;
             alarmLeftTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -910,7 +910,7 @@ namespace WelroTo
             alarmTimeTrackBar.Margin = new System.Windows.Forms.Padding(0);
             alarmTimeTrackBar.Maximum = 50;
             alarmTimeTrackBar.Name = "alarmTimeTrackBar";
-            alarmTimeTrackBar.Size = new System.Drawing.Size(340, WM_SETCURSOR);
+            alarmTimeTrackBar.Size = new System.Drawing.Size(340, 32);
             alarmTimeTrackBar.TabIndex = 0;
             alarmTimeTrackBar.TabStop = false;
             alarmTimeTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -983,7 +983,7 @@ namespace WelroTo
             alarmRightTrackBar.Maximum = 0;
             alarmRightTrackBar.Minimum = -60;
             alarmRightTrackBar.Name = "alarmRightTrackBar";
-            alarmRightTrackBar.Size = new System.Drawing.Size(340, WM_SETCURSOR);
+            alarmRightTrackBar.Size = new System.Drawing.Size(340, 32);
             alarmRightTrackBar.TabIndex = 0;
             alarmRightTrackBar.TabStop = false;
             alarmRightTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;

@@ -485,7 +485,7 @@ namespace WelroTo
 			this.easyCaptureRangeTrackBar.Maximum = 7;
 			this.easyCaptureRangeTrackBar.Minimum = 1;
 			this.easyCaptureRangeTrackBar.Name = "easyCaptureRangeTrackBar";
-			this.easyCaptureRangeTrackBar.Size = new System.Drawing.Size(220, WM_SETCURSOR);
+			this.easyCaptureRangeTrackBar.Size = new System.Drawing.Size(220, 32);
 			this.easyCaptureRangeTrackBar.TabIndex = 0;
 			this.easyCaptureRangeTrackBar.TabStop = false;
 			this.easyCaptureRangeTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -526,7 +526,7 @@ namespace WelroTo
 			this.easyCorrectionSpeedTrackBar.Maximum = 7;
 			this.easyCorrectionSpeedTrackBar.Minimum = 1;
 			this.easyCorrectionSpeedTrackBar.Name = "easyCorrectionSpeedTrackBar";
-			this.easyCorrectionSpeedTrackBar.Size = new System.Drawing.Size(220, WM_SETCURSOR);
+			this.easyCorrectionSpeedTrackBar.Size = new System.Drawing.Size(220, 32);
 			this.easyCorrectionSpeedTrackBar.TabIndex = 0;
 			this.easyCorrectionSpeedTrackBar.TabStop = false;
 			this.easyCorrectionSpeedTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -542,7 +542,7 @@ namespace WelroTo
 			this.easyCorrectionTrackBar.Maximum = 7;
 			this.easyCorrectionTrackBar.Minimum = 1;
 			this.easyCorrectionTrackBar.Name = "easyCorrectionTrackBar";
-			this.easyCorrectionTrackBar.Size = new System.Drawing.Size(220, WM_SETCURSOR);
+			this.easyCorrectionTrackBar.Size = new System.Drawing.Size(220, 32);
 			this.easyCorrectionTrackBar.TabIndex = 0;
 			this.easyCorrectionTrackBar.TabStop = false;
 			this.easyCorrectionTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -879,7 +879,7 @@ namespace WelroTo
 			this.easyAingainTrackBar.Maximum = 14;
 			this.easyAingainTrackBar.Minimum = -8;
 			this.easyAingainTrackBar.Name = "easyAingainTrackBar";
-			this.easyAingainTrackBar.Size = new System.Drawing.Size(320, WM_SETCURSOR);
+			this.easyAingainTrackBar.Size = new System.Drawing.Size(320, 32);
 			this.easyAingainTrackBar.TabIndex = 0;
 			this.easyAingainTrackBar.TabStop = false;
 			this.easyAingainTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -920,7 +920,7 @@ namespace WelroTo
 			this.easyDingainTrackBar.Maximum = 6;
 			this.easyDingainTrackBar.Minimum = -12;
 			this.easyDingainTrackBar.Name = "easyDingainTrackBar";
-			this.easyDingainTrackBar.Size = new System.Drawing.Size(320, WM_SETCURSOR);
+			this.easyDingainTrackBar.Size = new System.Drawing.Size(320, 32);
 			this.easyDingainTrackBar.TabIndex = 0;
 			this.easyDingainTrackBar.TabStop = false;
 			this.easyDingainTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;

@@ -623,7 +623,7 @@ namespace WelroTo
             agcnslopTrackBar.Maximum = 6;
             agcnslopTrackBar.Name = "agcnslopTrackBar";
             agcnslopTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcnslopTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 208);
+            agcnslopTrackBar.Size = new System.Drawing.Size(32, 208);
             agcnslopTrackBar.TabIndex = 0;
             agcnslopTrackBar.TabStop = false;
             agcnslopTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -678,7 +678,7 @@ namespace WelroTo
             agcpslopTrackBar.Maximum = 6;
             agcpslopTrackBar.Name = "agcpslopTrackBar";
             agcpslopTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcpslopTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 208);
+            agcpslopTrackBar.Size = new System.Drawing.Size(32, 208);
             agcpslopTrackBar.TabIndex = 0;
             agcpslopTrackBar.TabStop = false;
             agcpslopTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -749,7 +749,7 @@ namespace WelroTo
             agcmaxgTrackBar.Maximum = 20;
             agcmaxgTrackBar.Name = "agcmaxgTrackBar";
             agcmaxgTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcmaxgTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcmaxgTrackBar.Size = new System.Drawing.Size(32, 187);
             agcmaxgTrackBar.TabIndex = 0;
             agcmaxgTrackBar.TabStop = false;
             agcmaxgTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -821,7 +821,7 @@ namespace WelroTo
             agcgateTrackBar.Minimum = -50;
             agcgateTrackBar.Name = "agcgateTrackBar";
             agcgateTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            agcgateTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            agcgateTrackBar.Size = new System.Drawing.Size(32, 187);
             agcgateTrackBar.TabIndex = 0;
             agcgateTrackBar.TabStop = false;
             agcgateTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -1029,7 +1029,7 @@ namespace WelroTo
             cmpaTrackBar.Minimum = 4;
             cmpaTrackBar.Name = "cmpaTrackBar";
             cmpaTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            cmpaTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 208);
+            cmpaTrackBar.Size = new System.Drawing.Size(32, 208);
             cmpaTrackBar.TabIndex = 0;
             cmpaTrackBar.TabStop = false;
             cmpaTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -1085,7 +1085,7 @@ namespace WelroTo
             cmprTrackBar.Minimum = 7;
             cmprTrackBar.Name = "cmprTrackBar";
             cmprTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            cmprTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 208);
+            cmprTrackBar.Size = new System.Drawing.Size(32, 208);
             cmprTrackBar.TabIndex = 0;
             cmprTrackBar.TabStop = false;
             cmprTrackBar.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
@@ -1197,7 +1197,7 @@ namespace WelroTo
             wblimTrackBar.Minimum = -300;
             wblimTrackBar.Name = "wblimTrackBar";
             wblimTrackBar.Orientation = System.Windows.Forms.Orientation.Vertical;
-            wblimTrackBar.Size = new System.Drawing.Size(WM_SETCURSOR, 187);
+            wblimTrackBar.Size = new System.Drawing.Size(32, 187);
             wblimTrackBar.TabIndex = 0;
             wblimTrackBar.TabStop = false;
             wblimTrackBar.TickFrequency = 10;

@@ -781,7 +781,7 @@ namespace WelroTo
         private TextBox portAddressTextBox;
         private TextBox ipAddressTextBox;
         private Label colonLabel4;
-        private Label connecIPLabel;
+        private Label connectIPLabel;
         private Label connectUsbLabel;
         private GroupBox modemConnectPanel;
         private GroupBox modemSetupGroupBox;

@@ -14,9 +14,9 @@ namespace EvnoTra.Controls
     {
 
         /// <summary>
-        /// C# has no octal literals, so 032 is decimal 32 (0x20).
+        /// Win32 WM_SETCURSOR message id.
         /// </summary>
-        private const int WM_SETCURSOR = 032;
+        private const int WM_SETCURSOR = 0x20;
 
         private String message = String.Empty;
 
