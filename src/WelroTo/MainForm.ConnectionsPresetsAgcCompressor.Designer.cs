@@ -7,7 +7,7 @@ namespace WelroTo
 {
     partial class MainForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeConnectionsPresetsAgcCompressorPages()
         {
             configureConnectionsGroupBox.Controls.Add(modemSetupGroupBox);
             configureConnectionsGroupBox.Controls.Add(ipSetupButton);

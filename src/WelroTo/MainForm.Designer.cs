@@ -21,20 +21,20 @@ namespace WelroTo
         }
 
         /// <summary>
-        /// Designer entry point; the form is built in seven parts, run in order.
+        /// Designer entry point; the form is built in seven steps, run in order, each named by the pages it lays out.
         /// </summary>
         private void InitializeComponent()
         {
-            InitializeComponentPart1();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
+            CreateControlsAndAgcBasicPage();
+            InitializeConnectionsPresetsAgcCompressorPages();
+            InitializeLimiterInputOutputPages();
+            InitializePreempLogsLoginAboutPagesAndMeters();
+            InitializeStatusAdminModesEasySetupPages();
+            InitializeEasyLoudnessConfigSystemHelpPages();
+            FinishFormLayout();
         }
 
-        private void InitializeComponentPart1()
+        private void CreateControlsAndAgcBasicPage()
         {
             components = new System.ComponentModel.Container();
             GBLimiterBasic = new System.Windows.Forms.GroupBox();

@@ -8,7 +8,7 @@ namespace WelroTo
 {
 	partial class MainForm : System.Windows.Forms.Form
 	{
-        private void InitializeComponentPart6()
+        private void InitializeEasyLoudnessConfigSystemHelpPages()
         {
             easyOutputSetupControlsGroupBox.Controls.Add(easyAlogouthSliderLabel);
             easyOutputSetupControlsGroupBox.Controls.Add(easyAesoutLabel);

@@ -11,7 +11,7 @@ namespace WelroTo
 {
     internal partial class MainForm : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart7()
+        private void FinishFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             //

@@ -10,7 +10,7 @@ namespace WelroTo
 
     internal partial class MainForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeLimiterInputOutputPages()
         {
             this.wbgateTrackBar.Margin = new Padding(0);
             this.wbgateTrackBar.Maximum = -10;

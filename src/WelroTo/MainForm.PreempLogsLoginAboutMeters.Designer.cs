@@ -14,7 +14,7 @@ namespace WelroTo
         /// Each default Checked is set before that button's own handler attaches, so setup doesn't
         /// trigger it.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializePreempLogsLoginAboutPagesAndMeters()
         {
             var resources = new ComponentResourceManager(typeof (MainForm));
 

@@ -14,7 +14,7 @@ namespace WelroTo
 		/// <summary>
 		/// Setting panels all sit at 172,215 and start hidden; show only one at once.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializeStatusAdminModesEasySetupPages()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.statusGroupBox.Controls.Add(this.statusLabel);
