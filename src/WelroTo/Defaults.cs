@@ -44,20 +44,20 @@ namespace WelroTo
 			have_skin_file = File.Exists(System.Windows.Forms.Application.StartupPath + @"\Lib\Skins\Veltafen.skf");
 		}
 
-		private string Get(string name, object value)
+		private string Get(string name, object fallback)
 		{
 			string s;
-			return values.TryGetValue(name, out s) ? s : Convert.ToString(value, CultureInfo.InvariantCulture);
+			return values.TryGetValue(name, out s) ? s : Convert.ToString(fallback, CultureInfo.InvariantCulture);
 		}
 
-		private int GetInt(string name, int value)
+		private int GetInt(string name, int fallback)
 		{
-			return int.Parse(Get(name, value), CultureInfo.InvariantCulture);
+			return int.Parse(Get(name, fallback), CultureInfo.InvariantCulture);
 		}
 
-		private bool GetBool(string name, bool value)
+		private bool GetBool(string name, bool fallback)
 		{
-			return bool.Parse(Get(name, value));
+			return bool.Parse(Get(name, fallback));
 		}
 
 		/// <summary>

@@ -37,7 +37,7 @@ namespace WelroTo
 		public delegate void UpdateStatusDelegate(string message);
 		public delegate void UpdateTimeoutDelegate(bool connected);
 		public delegate void UpdateUndoStackDelegate(string command);
-		public delegate void UpdateVersionTextDelegate(string version_number);
+		public delegate void UpdateVersionTextDelegate(string version_reply);
 		public delegate void UploadEasyModeListDelegate();
 	}
 }

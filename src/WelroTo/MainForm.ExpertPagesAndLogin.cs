@@ -37,7 +37,7 @@ namespace WelroTo {
             wbfaTrackBar.MouseUp += new MouseEventHandler(wbfaTrackBar_MouseUp);
             wbfaTextBox.KeyDown += new KeyEventHandler(wbfaTextBox_KeyDown);
             // update class //
-            wbfaDecimalUpdate = new UpdateDecimalSlider(this, coms, wbfaTrackBar, wbfaTextBox, 1, (int)wbfaTrackBar.Maximum, 2, "wbfa", "m");
+            wbfaDecimalUpdate = new UpdateDecimalSlider(this, coms, wbfaTrackBar, wbfaTextBox, 1, wbfaTrackBar.Maximum, 2, "wbfa", "m");
             // tooltips //
             System.Windows.Forms.ToolTip wbfa_track_tooltip = master_tooltip.StandardTip();
             wbfa_track_tooltip.SetToolTip(wbfaTrackBar, "Set Limiter Wideband Peak Attack (milliseconds)");
@@ -51,7 +51,7 @@ namespace WelroTo {
             wbfrTrackBar.MouseUp += new MouseEventHandler(wbfrTrackBar_MouseUp);
             wbfrTextBox.KeyDown += new KeyEventHandler(wbfrTextBox_KeyDown);
             // update class //
-            wbfrDecimalUpdate = new UpdateDecimalSlider(this, coms, wbfrTrackBar, wbfrTextBox, 10, (int)wbfrTrackBar.Maximum, 1000, "wbfr", "s");
+            wbfrDecimalUpdate = new UpdateDecimalSlider(this, coms, wbfrTrackBar, wbfrTextBox, 10, wbfrTrackBar.Maximum, 1000, "wbfr", "s");
             // tooltips //
             System.Windows.Forms.ToolTip wbfr_track_tooltip = master_tooltip.StandardTip();
             wbfr_track_tooltip.SetToolTip(wbfrTrackBar, "Set Limiter Wideband Peak Release (seconds)");
@@ -65,7 +65,7 @@ namespace WelroTo {
             wbsaTrackBar.MouseUp += new MouseEventHandler(wbsaTrackBar_MouseUp);
             wbsaTextBox.KeyDown += new KeyEventHandler(wbsaTextBox_KeyDown);
             // update class //
-            wbsaDecimalUpdate = new UpdateDecimalSlider(this, coms, wbsaTrackBar, wbsaTextBox, 50, (int)wbsaTrackBar.Maximum, 1000, "wbsa", "s");
+            wbsaDecimalUpdate = new UpdateDecimalSlider(this, coms, wbsaTrackBar, wbsaTextBox, 50, wbsaTrackBar.Maximum, 1000, "wbsa", "s");
             // tooltips //
             System.Windows.Forms.ToolTip wbsa_track_tooltip = master_tooltip.StandardTip();
             wbsa_track_tooltip.SetToolTip(wbsaTrackBar, "Set Limiter Wideband Platform Attack (seconds)");
@@ -79,7 +79,7 @@ namespace WelroTo {
             wbsrTrackBar.MouseUp += new MouseEventHandler(wbsrTrackBar_MouseUp);
             wbsrTextBox.KeyDown += new KeyEventHandler(wbsrTextBox_KeyDown);
             // update class //
-            wbsrDecimalUpdate = new UpdateDecimalSlider(this, coms, wbsrTrackBar, wbsrTextBox, 2, (int)wbsrTrackBar.Maximum, 20, "wbsr", "s");
+            wbsrDecimalUpdate = new UpdateDecimalSlider(this, coms, wbsrTrackBar, wbsrTextBox, 2, wbsrTrackBar.Maximum, 20, "wbsr", "s");
             // tooltips //
             System.Windows.Forms.ToolTip wbsr_track_tooltip = master_tooltip.StandardTip();
             wbsr_track_tooltip.SetToolTip(wbsrTrackBar, "Set Limiter Wideband Platform Release (seconds)");
@@ -93,7 +93,7 @@ namespace WelroTo {
             wbrgTrackBar.MouseUp += new MouseEventHandler(wbrgTrackBar_MouseUp);
             wbrgTextBox.KeyDown += new KeyEventHandler(wbrgTextBox_KeyDown);
             // update class //
-            wbrgDecimalUpdate = new UpdateDecimalSlider(this, coms, wbrgTrackBar, wbrgTextBox, 20, (int)wbrgTrackBar.Maximum, 20, "wbrg", "s");
+            wbrgDecimalUpdate = new UpdateDecimalSlider(this, coms, wbrgTrackBar, wbrgTextBox, 20, wbrgTrackBar.Maximum, 20, "wbrg", "s");
             // tooltips //
             System.Windows.Forms.ToolTip wbrg_track_tooltip = master_tooltip.StandardTip();
             wbrg_track_tooltip.SetToolTip(wbrgTrackBar, "Set Limiter Wideband Gated Release (seconds)");
@@ -193,7 +193,7 @@ namespace WelroTo {
 			hflimTrackBar.MouseUp += new MouseEventHandler(hflimTrackBar_MouseUp);
 			hflimTextBox.KeyDown += new KeyEventHandler(hflimTextBox_KeyDown);
 			// update classes //
-            hflimDecimalUpdate = new UpdateDecimalSlider(this, coms, hflimTrackBar, hflimTextBox, (int)hflimTrackBar.Minimum, (int)hflimTrackBar.Maximum, 10, "hflim", "dB");
+            hflimDecimalUpdate = new UpdateDecimalSlider(this, coms, hflimTrackBar, hflimTextBox, hflimTrackBar.Minimum, hflimTrackBar.Maximum, 10, "hflim", "dB");
 			// tooltips //
 			System.Windows.Forms.ToolTip hflim_track_tooltip = master_tooltip.StandardTip();
 			hflim_track_tooltip.SetToolTip(hflimTrackBar, "Set Limiter HF Threshold (dB)");
@@ -252,7 +252,7 @@ namespace WelroTo {
 			aingainTrackBar.Scroll += new EventHandler(aingainTrackBar_Scroll);
 			aingainTrackBar.MouseUp += new MouseEventHandler(aingainTrackBar_MouseUp);
 			// update classes //
-            aingainDecimalUpdate = new UpdateDecimalSlider(this, coms, aingainTrackBar, aingainTextBox, -8, (int)aingainTrackBar.Maximum, 1, "aingain", "dB");
+            aingainDecimalUpdate = new UpdateDecimalSlider(this, coms, aingainTrackBar, aingainTextBox, -8, aingainTrackBar.Maximum, 1, "aingain", "dB");
 			// tooltips //
 			System.Windows.Forms.ToolTip aingain_track_tooltip = master_tooltip.StandardTip();
 			aingain_track_tooltip.SetToolTip(aingainTrackBar, "Set Analogue Input Gain (dB)");
@@ -260,7 +260,7 @@ namespace WelroTo {
 			hpfilnoTrackBar.MouseUp += new MouseEventHandler(hpfilnoTrackBar_MouseUp);
             // No text box is passed, so this slider is driven only by the mouse; its value is sent
             // on release, since there is no Scroll handler.
-            hpfilnoIntegerUpdate = new UpdateIntegerSlider(this, coms, hpfilnoTrackBar, null, (int)hpfilnoTrackBar.Minimum, (int)hpfilnoTrackBar.Maximum, "hpfilno", "");
+            hpfilnoIntegerUpdate = new UpdateIntegerSlider(this, coms, hpfilnoTrackBar, null, hpfilnoTrackBar.Minimum, hpfilnoTrackBar.Maximum, "hpfilno", "");
 			// tooltips //
 			System.Windows.Forms.ToolTip hpfilno_track_tooltip = master_tooltip.StandardTip();
 			hpfilno_track_tooltip.SetToolTip(hpfilnoTrackBar, "Set Highpass Filter value (Hz)");
@@ -269,7 +269,7 @@ namespace WelroTo {
 			dingainTrackBar.Scroll += new EventHandler(dingainTrackBar_Scroll);
 			dingainTrackBar.MouseUp += new MouseEventHandler(dingainTrackBar_MouseUp);
 			// update classes //
-            dingainDecimalUpdate = new UpdateDecimalSlider(this, coms, dingainTrackBar, dingainTextBox, -20, (int)dingainTrackBar.Maximum, 1, "dingain", "dB");
+            dingainDecimalUpdate = new UpdateDecimalSlider(this, coms, dingainTrackBar, dingainTextBox, -20, dingainTrackBar.Maximum, 1, "dingain", "dB");
 			// tooltips //
 			System.Windows.Forms.ToolTip dingain_track_tooltip = master_tooltip.StandardTip();
 			dingain_track_tooltip.SetToolTip(dingainTrackBar, "Set AES Input (dB)");
@@ -319,7 +319,7 @@ namespace WelroTo {
 			aesoutTrackBar.Scroll += new EventHandler(aesoutTrackBar_Scroll);
 			aesoutTrackBar.MouseUp += new MouseEventHandler(aesoutTrackBar_MouseUp);
 			// update classes //
-            aesoutDecimalUpdate = new UpdateDecimalSlider(this, coms, aesoutTrackBar, aesoutTextBox, (int)aesoutTrackBar.Minimum, (int)aesoutTrackBar.Maximum, 1, "aesout", " dBFS");
+            aesoutDecimalUpdate = new UpdateDecimalSlider(this, coms, aesoutTrackBar, aesoutTextBox, aesoutTrackBar.Minimum, aesoutTrackBar.Maximum, 1, "aesout", " dBFS");
 			// tooltips //
 			System.Windows.Forms.ToolTip aesout_track_tooltip = master_tooltip.StandardTip();
 			aesout_track_tooltip.SetToolTip(aesoutTrackBar, "Set digital output ceiling (dB)");
@@ -328,7 +328,7 @@ namespace WelroTo {
 			alogoutTrackBar.Scroll += new EventHandler(alogoutTrackBar_Scroll);
 			alogoutTrackBar.MouseUp += new MouseEventHandler(alogoutTrackBar_MouseUp);
 			// update classes //
-            alogoutDecimalUpdate = new UpdateDecimalSlider(this, coms, alogoutTrackBar, alogoutTextBox, (int)alogoutTrackBar.Minimum, (int)alogoutTrackBar.Maximum, 1, "alogout", " dBu");
+            alogoutDecimalUpdate = new UpdateDecimalSlider(this, coms, alogoutTrackBar, alogoutTextBox, alogoutTrackBar.Minimum, alogoutTrackBar.Maximum, 1, "alogout", " dBu");
 			// tooltips //
 			System.Windows.Forms.ToolTip alogout_track_tooltip = master_tooltip.StandardTip();
 			alogout_track_tooltip.SetToolTip(alogoutTrackBar, "Set analogue output ceiling (dB)");
@@ -367,7 +367,7 @@ namespace WelroTo {
 		}
 
 		//-----------------------------
-		//        PREEMPHSIS
+		//        PREEMPHASIS
 		//-----------------------------
 		private void InitPreemphasis() {
             // On is value 0 and Off is value 1, the reverse of what the usual on/off order would
@@ -426,7 +426,7 @@ namespace WelroTo {
 			alarmLeftTrackBar.Scroll += new EventHandler(alarmLeftTrackBar_Scroll);
 			alarmLeftTrackBar.MouseUp += new MouseEventHandler(alarmLeftTrackBar_MouseUp);
 			// update classes //
-            almlDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmLeftTrackBar, alarmLeftTextBox, (int)alarmLeftTrackBar.Minimum, (int)alarmLeftTrackBar.Maximum, 1, "alml", " dB");
+            almlDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmLeftTrackBar, alarmLeftTextBox, alarmLeftTrackBar.Minimum, alarmLeftTrackBar.Maximum, 1, "alml", " dB");
 			// tooltips //
 			System.Windows.Forms.ToolTip alarm_left_tooltip = master_tooltip.StandardTip();
 			alarm_left_tooltip.SetToolTip(alarmLeftTrackBar, "Set Alarm Left (dB)");
@@ -435,7 +435,7 @@ namespace WelroTo {
 			alarmRightTrackBar.Scroll += new EventHandler(alarmRightTrackBar_Scroll);
 			alarmRightTrackBar.MouseUp += new MouseEventHandler(alarmRightTrackBar_MouseUp);
 			// update classes //
-            almrDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmRightTrackBar, alarmRightTextBox, (int)alarmRightTrackBar.Minimum, (int)alarmRightTrackBar.Maximum, 1, "almr", " dB");
+            almrDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmRightTrackBar, alarmRightTextBox, alarmRightTrackBar.Minimum, alarmRightTrackBar.Maximum, 1, "almr", " dB");
 			// tooltips //
 			System.Windows.Forms.ToolTip alarm_right_tooltip = master_tooltip.StandardTip();
 			alarm_right_tooltip.SetToolTip(alarmRightTrackBar, "Set Alarm Right (dB)");
@@ -444,7 +444,7 @@ namespace WelroTo {
 			alarmTimeTrackBar.Scroll += new EventHandler(alarmTimeTrackBar_Scroll);
 			alarmTimeTrackBar.MouseUp += new MouseEventHandler(alarmTimeTrackBar_MouseUp);
 			// update classes //
-            almtDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmTimeTrackBar, alarmTimeTextBox, (int)alarmTimeTrackBar.Minimum, (int)alarmTimeTrackBar.Maximum, 10, "almt", " Mins");
+            almtDecimalUpdate = new UpdateDecimalSlider(this, coms, alarmTimeTrackBar, alarmTimeTextBox, alarmTimeTrackBar.Minimum, alarmTimeTrackBar.Maximum, 10, "almt", " Mins");
 			// tooltips //
 			System.Windows.Forms.ToolTip alarm_time_tooltip = master_tooltip.StandardTip();
 			alarm_time_tooltip.SetToolTip(alarmTimeTrackBar, "Set Alarm Time (Mins)");
@@ -583,7 +583,7 @@ namespace WelroTo {
 		private void updateDspButton_Click(object sender, System.EventArgs e) {
 			// Keep the current connection type, because the firmware wizard needs the link
 			// switched to update mode while it runs.
-			Connection payload = coms.ConnectionType;
+			Connection saved_connection = coms.ConnectionType;
 			coms.ConnectionType = Connection.Update;
 			DspUpdateWizard uw = new DspUpdateWizard(this, coms);
 			// The wizard can dispose itself while it is being built, so it is only shown if it is
@@ -594,7 +594,7 @@ namespace WelroTo {
 			}
 			// Put the saved connection type back whichever way the wizard closed, so normal
 			// parameter traffic resumes on the original link.
-			coms.ConnectionType = payload;
+			coms.ConnectionType = saved_connection;
 		}
 
 		//-----------------------------

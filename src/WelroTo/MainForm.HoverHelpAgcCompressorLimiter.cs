@@ -310,7 +310,7 @@ namespace WelroTo
         /// </summary>
         private void InitAGCBasic()
         {
-            // AGC - part 1
+            // AGC Basic
             // track bars
             agcaTrackBar.Scroll += new EventHandler(agcaTrackBar_Scroll);
             // Scroll and MouseUp go to separate updater calls, Scroll() and MouseUp(), so dragging
@@ -373,7 +373,7 @@ namespace WelroTo
         private void agcaTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             // Only Enter triggers evaluation. Other keys just edit the text box.
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 agcaDecimalUpdate.KeyDown();
         }
 
@@ -389,7 +389,7 @@ namespace WelroTo
 
         private void agcrTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 agcrDecimalUpdate.KeyDown();
         }
 
@@ -405,7 +405,7 @@ namespace WelroTo
 
         private void agcagTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 agcagDecimalUpdate.KeyDown();
         }
 
@@ -421,7 +421,7 @@ namespace WelroTo
 
         private void agcrgTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 agcrgDecimalUpdate.KeyDown();
         }
 
@@ -433,7 +433,7 @@ namespace WelroTo
         /// </summary>
         private void InitAGCAdvanced()
         {
-            // AGC - part 2
+            // AGC Advanced
             // radio_button group updates
             agcmodeButtonUpdate = new UpdateAgcRadioButton(
                 this,
@@ -705,7 +705,7 @@ namespace WelroTo
 
         private void wblimTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
                 wblimDecimalUpdate.KeyDown();
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using EvnoTra.Controls;
 using EvnoTra.Controls.Utils;
 using EvnoTra.Utils;
+using EvnoTra.Protocol;
 
 namespace WelroTo {
     internal partial class MainForm : Form
@@ -465,7 +466,7 @@ namespace WelroTo {
             // Freshly added nodes start collapsed, so the tree is expanded again after every swap.
             menuList.ExpandAll();
 
-            // refresh the aes in / dig in change
+            // put back the window title
             SetModeText();
         }
 
@@ -499,8 +500,8 @@ namespace WelroTo {
                                         last_radiobutton,
                                         suspend_update,
                                         "limmode",
-                                        new RadioButtonGroup(easyLimmodeStudioRadioButton, 1),
-                                        new RadioButtonGroup(easyLimmodeFMRadioButton, 2)
+                                        new RadioButtonGroup(easyLimmodeStudioRadioButton, (int)Selrolio.LIMMODE.WbLim),
+                                        new RadioButtonGroup(easyLimmodeFMRadioButton, (int)Selrolio.LIMMODE.WbHfLim)
                                         );
 
             easyt50usButtonUpdate = new UpdateRadioButton(

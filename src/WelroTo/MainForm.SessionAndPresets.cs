@@ -310,7 +310,7 @@ namespace WelroTo
             // meters stopped; SwapFactoryPresets may start them, so they are restarted, not started.
             if (this.coms.Connected)
             {
-                this.VersionInfo(this.coms.Version());
+                this.UpdateVersionText(this.coms.Version());
                 this.p_control.SwapFactoryPresets();
                 this.SwapMenu(Defaults.Instance.IsModeEasy ? ModeType.Easy : ModeType.Expert);
                 this.coms.RestartBars();
@@ -368,7 +368,7 @@ namespace WelroTo
         /// </summary>
         private bool ComsCountdown()
         {
-            using (ComsTimoutForm countdown = new ComsTimoutForm())
+            using (ComsTimeoutForm countdown = new ComsTimeoutForm())
             {
                 return countdown.ShowDialog() == DialogResult.OK;
             }
@@ -377,11 +377,11 @@ namespace WelroTo
         /// <summary>
         /// Shows the revision and date of a "vers" reply; an empty one shows not connected
         /// </summary>
-        private void VersionInfo(string version_number)
+        private void UpdateVersionText(string version_reply)
         {
             string revision = "[ Not Connected ]";
             string date = "[ Not Connected ]";
-            foreach (string line in version_number.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string line in version_reply.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (line.Contains("Revision Date"))
                 {

@@ -60,7 +60,7 @@ namespace WelroTo
             this.loadMultiValueList = new UpdateMultiValueListDelegate(this.LoadMultiValueList);
             this.loadMultiValueItem = new UpdateMultiValueItemDelegate(this.LoadMultiValueItem);
             this.updateFactoryButtonText = new UpdateFactoryButtonTextDelegate(this.UpdateFactoryButtonText);
-            this.updateVersionText = new UpdateVersionTextDelegate(this.VersionInfo);
+            this.updateVersionText = new UpdateVersionTextDelegate(this.UpdateVersionText);
             this.updateDaypartList = new UpdateDaypartListDelegate(this.UpdateDaypartList);
             this.uploadEasyModeList = new UploadEasyModeListDelegate(this.UploadEasyModeList);
             this.resetCursor = new ResetCursorDelegate(this.SetDefaultCursor);
@@ -158,16 +158,16 @@ namespace WelroTo
                 // Links are stacked from the top of the panel, 20 px apart. With three manuals
                 // they sit at y = 5, 25 and 45.
                 int y = 5;
-                foreach (EvnoTra.Utils.ManualData list in links)
+                foreach (EvnoTra.Utils.ManualData manual in links)
                 {
                     LinkLabel link = new LinkLabel();
                     this.SetManualLinksProperties(link);
                     link.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(link_LinkClicked);
                     link.LinkBehavior = LinkBehavior.HoverUnderline;
-                    link.Text = list.DisplayName;
+                    link.Text = manual.DisplayName;
                     // The full path is stored on the link's first Link entry. link_LinkClicked
                     // reads it back and passes it to StartProcess.
-                    link.Links[0].LinkData = list.FullName;
+                    link.Links[0].LinkData = manual.FullName;
                     this.manualsPanelFront.Controls.Add(link);
                     // The link is positioned after it is added to the panel, so the location is
                     // relative to manualsPanelFront.
@@ -755,7 +755,7 @@ namespace WelroTo
             if (this.fps25RadioButton.Checked)
             {
                 this.coms.MeterSpeed = "m 1 2";
-                this.coms.TickFrequency = 40;
+                this.coms.TickInterval = 40;
 
                 // While suspended (programmatic selection), the Coms settings and bar speed still
                 // change, but the bars are not restarted and Defaults is not written.
@@ -786,7 +786,7 @@ namespace WelroTo
             {
                 this.coms.MeterSpeed = "m 1 3";
                 // 60 ms gives about 16.7 frames per second, shown as 17.
-                this.coms.TickFrequency = 60;
+                this.coms.TickInterval = 60;
 
                 if (!this.suspend_update.Suspend)
                 {
@@ -813,7 +813,7 @@ namespace WelroTo
             {
                 this.coms.MeterSpeed = "m 1 4";
                 // 80 ms gives 12.5 frames per second, shown as 12.
-                this.coms.TickFrequency = 80;
+                this.coms.TickInterval = 80;
 
                 if (!this.suspend_update.Suspend)
                 {
@@ -835,7 +835,7 @@ namespace WelroTo
             {
                 this.coms.MeterSpeed = "m 1 10";                     
                 // 333 ms gives about 3 frames per second.
-                this.coms.TickFrequency = 333;
+                this.coms.TickInterval = 333;
 
                 if (!this.suspend_update.Suspend)
                 {
@@ -907,7 +907,7 @@ namespace WelroTo
         private string easy_warning_label = string.Empty;
         private string expert_warning_label = string.Empty;
 
-        // Counts the last radio button
+        // Holds the button unchecked last, checked again when the device refuses a change
         private LastRadioButton last_radiobutton = new LastRadioButton();
         private string gated = string.Empty;
 

@@ -192,8 +192,8 @@ namespace WelroTo
         private HelpText help_text;
 
         /// <summary>
-        /// Wait dialogs for the three connection kinds, held as fields so the form can close or
-        /// update them after they are shown.
+        /// Wait dialogs, for the easy preset upload (wait_form) and for connecting over TCP/IP and
+        /// modem, held as fields so the form can close or update them after they are shown.
         /// </summary>
         private IpWaitForm wait_form;
         private EvnoTra.Controls.IpWaitForm ip_form;
@@ -353,7 +353,7 @@ namespace WelroTo
         private System.Windows.Forms.GroupBox GBLogin;
         #endregion
 
-        #region Logs GrouBox objects
+        #region Logs GroupBox objects
         private GroupBox GBLogs;
         private Label logsMessageLabel;
         private ComboBox logsComboBox;

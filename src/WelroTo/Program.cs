@@ -71,8 +71,8 @@ namespace WelroTo
 			{
 				try
 				{
-					IOStreamController sciStr = new SkinStream();
-					string skinfilepath = sciStr.FolderPath() + "\\Veltafen.skf";
+					IOStreamController skinStream = new SkinStream();
+					string skinfilepath = skinStream.FolderPath() + "\\Veltafen.skf";
 					if (File.Exists(skinfilepath))
 					{
 						DMSoft.SkinCrafter.Init();

@@ -238,11 +238,11 @@ namespace WelroTo.Tests
                     {
                         ConnectTcp(form, device);
                         bool continued = false;
-                        WhenShown<ComsTimoutForm>(f => { Get<Button>(f, "continueButton").PerformClick(); continued = true; });
+                        WhenShown<ComsTimeoutForm>(f => { Get<Button>(f, "continueButton").PerformClick(); continued = true; });
                         Assert.True(Until(() => continued));
                         Assert.True(Until(() => Get<bool>(Get<Coms>(form, "coms"), "meter_running")));
                         Assert.Equal("Disconnect", Get<Button>(form, "connect_btn").Text);
-                        WhenShown<ComsTimoutForm>(f => Get<Button>(f, "stopButton").PerformClick());
+                        WhenShown<ComsTimeoutForm>(f => Get<Button>(f, "stopButton").PerformClick());
                         Assert.True(Until(() => Get<Button>(form, "connect_btn").Text == "Connect"));
                         Assert.Equal("Not Connected", Get<Label>(form, "statusLabel").Text);
                     }

@@ -16,7 +16,7 @@ namespace EvnoTra.Connections
         private bool allowed;
         private bool state_changed;
         private bool connected;
-        private int tick_frequency = 40;
+        private int tick_interval = 40;
 		
         private string meterString = string.Empty;
 		
@@ -96,7 +96,7 @@ namespace EvnoTra.Connections
                 }
                 if (coms != null)
                 {
-                    coms.TimoutFired += new EventHandler(coms_TimoutFired);
+                    coms.TimeoutFired += new EventHandler(coms_TimeoutFired);
                     try
                     {
                         //Connect transport layer
@@ -243,15 +243,15 @@ namespace EvnoTra.Connections
 	    }
     }
 
-    public int TickFrequency
+    public int TickInterval
     {
 	    get
 	    {
-		    return tick_frequency;
+		    return tick_interval;
 	    }
 	    set
 	    {
-		    tick_frequency = value;
+		    tick_interval = value;
 	    }
     }
 
@@ -656,7 +656,7 @@ namespace EvnoTra.Connections
         return echo;
     }
 
-    void coms_TimoutFired(object sender, EventArgs e)
+    void coms_TimeoutFired(object sender, EventArgs e)
     {
         // The form's countdown decides whether to retry. True restarts metering on the same link;
         // otherwise the link is closed without an error message.
@@ -687,14 +687,14 @@ namespace EvnoTra.Connections
         string setup3 = Defaults.Instance.ModemInit3;
 
         string errorcor = Defaults.Instance.ModemEC;
-        string highspeed = Defaults.Instance.ModemHF;
+        string hardware_flow = Defaults.Instance.ModemHF;
 
         string dial = Defaults.Instance.ModemDial;
 
         string phone = Defaults.Instance.ModemPhone;
 
-        string computer_okay = ModemDefaultSettings.Instance.DefaultOkay;
-        string modem_connected = ModemDefaultSettings.Instance.DefaultConnected;
+        string ok_reply = ModemDefaultSettings.Instance.DefaultOkay;
+        string connect_reply = ModemDefaultSettings.Instance.DefaultConnected;
         string[] errors_setup = ModemDefaultSettings.Instance.SetupErrors;
         string[] errors_dial = ModemDefaultSettings.Instance.DialErrors;
 
@@ -704,8 +704,8 @@ namespace EvnoTra.Connections
             return false;
         }
 
-        // Each configured init string is sent in order (init 1–3, then error correction, then high
-        // speed). Each must be answered with the OK text before the next is sent. Empty strings
+        // Each configured init string is sent in order (init 1–3, then error correction, then hardware
+        // flow control). Each must be answered with the OK text before the next is sent. Empty strings
         // are skipped.
         if (!string.IsNullOrEmpty(setup1))
         {
@@ -713,7 +713,7 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
-            if (!ModemEcho(computer_okay, errors_setup, ErrorType.StatusLog))
+            if (!ModemEcho(ok_reply, errors_setup, ErrorType.StatusLog))
             {
                 return false;
             }
@@ -725,7 +725,7 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
-            if (!ModemEcho(computer_okay, errors_setup, ErrorType.StatusLog))
+            if (!ModemEcho(ok_reply, errors_setup, ErrorType.StatusLog))
             {
                 return false;
             }
@@ -737,7 +737,7 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
-            if (!ModemEcho(computer_okay, errors_setup, ErrorType.StatusLog))
+            if (!ModemEcho(ok_reply, errors_setup, ErrorType.StatusLog))
             {
                 return false;
             }
@@ -749,19 +749,19 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
-            if (!ModemEcho(computer_okay, errors_setup, ErrorType.StatusLog))
+            if (!ModemEcho(ok_reply, errors_setup, ErrorType.StatusLog))
             {
                 return false;
             }
         }
 
-        if (!string.IsNullOrEmpty(highspeed))
+        if (!string.IsNullOrEmpty(hardware_flow))
         {
-            if (!ModemWrite(highspeed, EndLine.CarriageReturn))
+            if (!ModemWrite(hardware_flow, EndLine.CarriageReturn))
             {
                 return false;
             }
-            if (!ModemEcho(computer_okay, errors_setup, ErrorType.StatusLog))
+            if (!ModemEcho(ok_reply, errors_setup, ErrorType.StatusLog))
             {
                 return false;
             }
@@ -778,7 +778,7 @@ namespace EvnoTra.Connections
             {
                 return false;
             }
-            if (!ModemEcho(modem_connected, errors_dial, ErrorType.StatusLog))
+            if (!ModemEcho(connect_reply, errors_dial, ErrorType.StatusLog))
             {
                 return false;
             }
@@ -860,21 +860,21 @@ namespace EvnoTra.Connections
         string[] returnedLines = echo.Split(new char[] { '\r', '\n' });
         Match match = Match.Empty;
         string tempLine = string.Empty;
-        string config = ModemDefaultSettings.Instance.DefaultConnected;
+        string connect_text = ModemDefaultSettings.Instance.DefaultConnected;
 
         for (int i = 0; i < returnedLines.Length; i++)
         {
             tempLine = returnedLines[i].Trim();
-            if (tempLine.Contains(config))
+            if (tempLine.Contains(connect_text))
             {
                 match = regex.Match(tempLine);
                 if (match.Success)
                 {
-                    return config + " <" + match.ToString() + ">";
+                    return connect_text + " <" + match.ToString() + ">";
                 }
                 else
                 {
-                    return config;
+                    return connect_text;
                 }
             }
         }
@@ -911,9 +911,9 @@ namespace EvnoTra.Connections
     {
         if (coms != null && Connected)
         {
-            string esctime = ModemDefaultSettings.Instance.DefaultEscape;
+            string escape = ModemDefaultSettings.Instance.DefaultEscape;
             string hangup = Defaults.Instance.ModemHangup;
-            string computer_okay = ModemDefaultSettings.Instance.DefaultOkay;
+            string ok_reply = ModemDefaultSettings.Instance.DefaultOkay;
             string[] errors_setup = ModemDefaultSettings.Instance.SetupErrors;
 
             bool success = false;
@@ -928,7 +928,7 @@ namespace EvnoTra.Connections
             // report.
             for (int i = 0; i < 3; i++)
             {
-                if (ModemWrite(esctime, EndLine.None) && ModemEcho(computer_okay, errors_setup, ErrorType.None))
+                if (ModemWrite(escape, EndLine.None) && ModemEcho(ok_reply, errors_setup, ErrorType.None))
                 {
                     success = true;
                     break;
@@ -942,7 +942,7 @@ namespace EvnoTra.Connections
             success = false;
             for (int i = 0; i < 3; i++)
             {
-                if (ModemWrite(hangup, EndLine.CarriageReturn) && ModemEcho(computer_okay, errors_setup, ErrorType.None))
+                if (ModemWrite(hangup, EndLine.CarriageReturn) && ModemEcho(ok_reply, errors_setup, ErrorType.None))
                 {
                     success = true;
                     break;
@@ -962,7 +962,7 @@ namespace EvnoTra.Connections
         form.Invoke(form.updateModemText, param);
     }
 
-    public string Getmac()
+    public string GetMac()
     {
         string echo = string.Empty;
 
@@ -1011,7 +1011,7 @@ namespace EvnoTra.Connections
         return echo;
     }
 
-    public bool Ipsetup(ArrayList items)
+    public bool IpSetup(ArrayList items)
     {
         bool success = false;
 
@@ -1296,7 +1296,7 @@ namespace EvnoTra.Connections
         // lines on the same reader.
         if (coms != null && Allowed && !meter_running)
         {
-            if (Write("@rtcshow"))
+            if (Write(rtcshow))
             {
                 echo = GetEcho("rtcshow:");
             }
@@ -2024,11 +2024,11 @@ namespace EvnoTra.Connections
 	/// </summary>
 	public int ChangePassword(string pold, string pnew)
 	{
-		int success = 3;
+		int result = 3;
 		
     	if(coms != null && Allowed)
     	{
-			success = 0;
+			result = 0;
 			StopBars();
 			
 			string echo = string.Empty;
@@ -2061,33 +2061,33 @@ namespace EvnoTra.Connections
 					{
 						coms.WriteLine("n");
 						
-						success = 2;
+						result = 2;
 					}
 				}
 				else
 				{
-					success = 1;
+					result = 1;
 				}
 			}
 			catch(MasterException e)
 			{
 				Close("Coms.ChangePassword Exception [" + e.InnerException.GetType().Name + "][" + e.Message + "]", ErrorType.StatusLog);
-				success = 3;
+				result = 3;
 			}
 			catch(Exception e)
 			{
 				Close("Coms.ChangePassword Exception [" + e.GetType().Name + "]", ErrorType.StatusLog);
-				success = 3;
+				result = 3;
 			}
 		}
 
 		// After code 3 the link has been closed, or was never in use, so metering is not restarted.
-		if(success != 3)
+		if(result != 3)
 		{
 			StartBars();
 		}
 		
-		return success;
+		return result;
 	}
 	
 	public bool IsLoggedIn()
@@ -2162,22 +2162,22 @@ namespace EvnoTra.Connections
         return true;
     }
 
-    private bool UpdateWrite(string command, string echo)
+    private bool UpdateWrite(string command, string expected)
     {
-	    string temp;
+	    string echo;
 
 	    Monitor.Enter(write_lock);
 	    try
 	    {
-		    temp = string.Empty;
+		    echo = string.Empty;
 
 		    coms.WriteLine(command);
 				
 		    do
 		    {
-    			temp = coms.ReadTo(prompt);
+    			echo = coms.ReadTo(prompt);
     			
-	    	} while(!temp.Contains(echo)); 					
+	    	} while(!echo.Contains(expected)); 					
 	    }
 	    catch(MasterException e)
 	    {
@@ -2367,10 +2367,10 @@ namespace EvnoTra.Connections
 		{
 			if(tick == null)
 			{
-                // The first tick comes after 100 ms, then every TickFrequency ms. The default of
+                // The first tick comes after 100 ms, then every TickInterval ms. The default of
                 // 40 ms gives about 25 redraws a second. The timer is kept across StartBars calls
                 // and replaced only after StopTick.
-                tick = new System.Threading.Timer(TickEvent, null, 100, this.TickFrequency);
+                tick = new System.Threading.Timer(TickEvent, null, 100, this.TickInterval);
 			}
 			
 			pause = false;
@@ -2394,7 +2394,7 @@ namespace EvnoTra.Connections
 	{
 		StopBars();
 		
-		// Disposing the tick makes StartBars build a new timer, so a changed TickFrequency takes
+		// Disposing the tick makes StartBars build a new timer, so a changed TickInterval takes
 		// effect.
 		StopTick();
 
@@ -2503,8 +2503,7 @@ namespace EvnoTra.Connections
 					}
 					catch(Exception e)
 					{
-						string error = "Coms.StopBars Exception [" + e.InnerException.GetType().Name + "][" + e.Message + "]";
-						form.Invoke(form.blanketErrorReport, error, ErrorType.StatusLog);
+						form.Invoke(form.blanketErrorReport, "Coms.StopBars Exception [" + e.InnerException.GetType().Name + "][" + e.Message + "]", ErrorType.StatusLog);
 					}
         	}
 			

@@ -4,7 +4,7 @@ namespace EvnoTra.Connections
 {
     /// <summary>
     /// The operations a device connection exposes: open and close, text reads and writes, and a
-    /// timeout timer that raises TimoutFired.
+    /// timeout timer that raises TimeoutFired.
     /// </summary>
     interface IComs
     {
@@ -12,7 +12,7 @@ namespace EvnoTra.Connections
 		bool StopConnect();
 		void SetTimeout(int time);
 		void ResetTimeout();
-		event EventHandler TimoutFired;
+		event EventHandler TimeoutFired;
 		void StopTimer();
 		char ReadChar();
 		string ReadExisting();

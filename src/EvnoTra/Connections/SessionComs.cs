@@ -7,7 +7,7 @@ using WelroTo;
 namespace EvnoTra.Connections
 {
     /// <summary>
-    /// What the transports share: the session timer, which raises TimoutFired when no command has
+    /// What the transports share: the session timer, which raises TimeoutFired when no command has
     /// been written for Defaults.SessionTimeout, and every failure thrown as MasterException with
     /// the cause inside.
     /// </summary>
@@ -15,7 +15,7 @@ namespace EvnoTra.Connections
     {
         private Timer timer;
 
-        public event EventHandler TimoutFired;
+        public event EventHandler TimeoutFired;
 
         protected SessionComs()
         {
@@ -63,9 +63,9 @@ namespace EvnoTra.Connections
 
         private void Fire(object state)
         {
-            if (TimoutFired != null)
+            if (TimeoutFired != null)
             {
-                TimoutFired(this, EventArgs.Empty);
+                TimeoutFired(this, EventArgs.Empty);
             }
         }
     }

@@ -379,7 +379,7 @@ namespace EvnoTra.Controls
             return Cancel = true;
         }
 
-        private void UpdateWizard_FormClosing(object sender, FormClosingEventArgs e)
+        private void DspUpdateWizard_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while the worker runs, so teardown always goes through Kill and
             // its stop handshake.
@@ -450,13 +450,13 @@ namespace EvnoTra.Controls
             switch (icon_type)
             {
                 case IconType.Question:
-                    updateFormPictureBox.Image = (Bitmap)SystemIcons.Question.ToBitmap();
+                    updateFormPictureBox.Image = SystemIcons.Question.ToBitmap();
                     break;
                 case IconType.Warning:
-                    updateFormPictureBox.Image = (Bitmap)SystemIcons.Warning.ToBitmap();
+                    updateFormPictureBox.Image = SystemIcons.Warning.ToBitmap();
                     break;
                 case IconType.Exclamation:
-                    updateFormPictureBox.Image = (Bitmap)SystemIcons.Exclamation.ToBitmap();
+                    updateFormPictureBox.Image = SystemIcons.Exclamation.ToBitmap();
                     break;
             }
 
@@ -1121,7 +1121,7 @@ namespace EvnoTra.Controls
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Update DSP Wizard";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.UpdateWizard_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DspUpdateWizard_FormClosing);
             this.progressGroupBox.ResumeLayout(false);
             this.progressGroupBox.PerformLayout();
             this.warningGroupBox.ResumeLayout(false);

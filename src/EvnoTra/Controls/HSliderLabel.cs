@@ -56,7 +56,7 @@ namespace EvnoTra.Controls
 		/// The text of tick i of a scale: a word at the ends for the named types, otherwise the
 		/// value (blank where HalfTickMarks skips a label).
 		/// </summary>
-		internal static string TickText(string[] names, bool half, int min, int max, int ticks, int i)
+		internal static string TickText(string[] names, bool half, int first, int last, int ticks, int i)
 		{
 			if (names != null)
 			{
@@ -66,7 +66,7 @@ namespace EvnoTra.Controls
 			{
 				return string.Empty;
 			}
-			double value = min + (double)i * (max - min) / (ticks - 1);
+			double value = first + (double)i * (last - first) / (ticks - 1);
 			return value.ToString("0.##", CultureInfo.InvariantCulture);
 		}
 

@@ -51,7 +51,7 @@ namespace EvnoTra.Controls
 			CancelButton = closeButton;
 			Controls.AddRange(new Control[] { macLabel, sendButton, closeButton });
 
-			string mac = coms.Getmac();
+			string mac = coms.GetMac();
 			int m = mac.IndexOf("get-mac:");
 			macLabel.Text = "MAC Address: " + (m < 0 ? "[ not read ]" : mac.Substring(m + 8).Split('\r', '\n')[0].Trim());
 			if (!ReadSettings())
@@ -97,7 +97,7 @@ namespace EvnoTra.Controls
 			{
 				items.Add(box.Text.Trim());
 			}
-			if (!coms.Ipsetup(items) || !ReadSettings())
+			if (!coms.IpSetup(items) || !ReadSettings())
 			{
 				ErrorMessage("The TCP/IP setup was not sent.");
 			}

@@ -386,12 +386,12 @@ namespace EvnoTra.Controls
 
         private void ErrorMessage(string error)
         {
-            MessageForm form = new MessageForm(MessageType.Text, error, "IP Setup Wizard Error", ButtonType.OK, IconType.Exclamation);
+            MessageForm mf = new MessageForm(MessageType.Text, error, "IP Setup Wizard Error", ButtonType.OK, IconType.Exclamation);
             // Falls back to a plain MessageBox when the custom form is already disposing or
             // disposed after construction.
-            if (!form.Disposing && !form.IsDisposed) {
-                form.ShowDialog();
-                form.Dispose();
+            if (!mf.Disposing && !mf.IsDisposed) {
+                mf.ShowDialog();
+                mf.Dispose();
             }
             else {
                 System.Windows.Forms.MessageBox.Show(this, error, "IP Setup Wizard Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -399,7 +399,7 @@ namespace EvnoTra.Controls
         }
     }
 
-    internal class ComsTimoutForm : System.Windows.Forms.Form
+    internal class ComsTimeoutForm : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components = null;
         protected override void Dispose(bool disposing)
@@ -421,7 +421,7 @@ namespace EvnoTra.Controls
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ComsTimoutForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ComsTimeoutForm));
             this.waitOuterGroupBox = new System.Windows.Forms.GroupBox();
             this.stopButton = new System.Windows.Forms.Button();
             this.continueButton = new System.Windows.Forms.Button();
@@ -518,7 +518,7 @@ namespace EvnoTra.Controls
                 "ress Continue.";
             this.waitLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             //
-            // ComsTimoutForm
+            // ComsTimeoutForm
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -531,11 +531,11 @@ namespace EvnoTra.Controls
             this.Location = new System.Drawing.Point(0, 50);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "ComsTimoutForm";
+            this.Name = "ComsTimeoutForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Please Wait";
-            this.Load += new System.EventHandler(this.ComsTimoutForm_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ComsTimoutForm_FormClosing);
+            this.Load += new System.EventHandler(this.ComsTimeoutForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ComsTimeoutForm_FormClosing);
             this.waitOuterGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.waitPictureBox)).EndInit();
             this.waitInnerGroupBox.ResumeLayout(false);
@@ -545,7 +545,7 @@ namespace EvnoTra.Controls
 
         private int seconds = 30;
 
-        public ComsTimoutForm()
+        public ComsTimeoutForm()
         {
             InitializeForm();
         }
@@ -563,7 +563,7 @@ namespace EvnoTra.Controls
             timer_ref.Tick += new EventHandler(timer_ref_Tick);
         }
 
-        private void ComsTimoutForm_Load(object sender, EventArgs e)
+        private void ComsTimeoutForm_Load(object sender, EventArgs e)
         {
             timer_ref.Enabled = true;
             timer_ref.Start();
@@ -593,7 +593,7 @@ namespace EvnoTra.Controls
             Close();
         }
 
-        private void ComsTimoutForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void ComsTimeoutForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // The timer is not held in components, so it is disposed here to stop further ticks
             // after closing.

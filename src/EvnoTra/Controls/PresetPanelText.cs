@@ -183,7 +183,6 @@ namespace EvnoTra.Controls
             int height = ((list.Count + 1) * row + 1);
             int bitmapWidth = width - 1;
             int bitmapHeight = height - 1;
-            int cellWidth = row;
             int cellHeight = row;
             Bitmap b = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(b);
@@ -195,7 +194,7 @@ namespace EvnoTra.Controls
             g.DrawRectangle(Pens.DimGray, rect);
             int rows_count = list.Count;
             int start = 0;
-            int start2 = cellWidth;
+            int start2 = cellHeight;
             for (int idx = 0; idx < rows_count; idx++)
             {
                 // Lines at y 16, 32 and so on sit under the header and each row except the last.

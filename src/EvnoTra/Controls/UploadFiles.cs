@@ -13,7 +13,7 @@ namespace EvnoTra.Controls
             set { filename = value; }
         }
 
-        private double d_number = -1.0f;
+        private double d_number = -1.0;
         public double NumberAsDouble
         {
             get { return d_number; }

@@ -105,7 +105,7 @@ namespace EvnoTra.Preset
                     const int idIndex = 1;
                     int iIndex = 0;
 
-                    if (pItem.Length > idIndex && int.TryParse(pItem[idIndex], intstyle, invarient, out iIndex))
+                    if (pItem.Length > idIndex && int.TryParse(pItem[idIndex], intstyle, invariant, out iIndex))
                     {
                         id.Param = pItem[0];
                         id.Value = pItem[idIndex];
@@ -180,8 +180,7 @@ namespace EvnoTra.Preset
             {
                 if (preset.ItemList[i] != null)
                 {
-                    PresetItem myPresetItem = new PresetItem(preset.ItemList[i]);
-                    ItemList[i] = myPresetItem;
+                    ItemList[i] = new PresetItem(preset.ItemList[i]);
                 }
             }
 
@@ -320,7 +319,7 @@ namespace EvnoTra.Preset
                             break;
                         case "limmode":
                             int iTempVal = -1;
-                            if (!int.TryParse(pItem.Value, intstyle, invarient, out iTempVal))
+                            if (!int.TryParse(pItem.Value, intstyle, invariant, out iTempVal))
                                 bFound = false;
                             else if (iTempVal < 1 ||
                                 iTempVal > 2)
@@ -386,14 +385,14 @@ namespace EvnoTra.Preset
         // compares two strings into decimal and trims the trailing 'ms' if it exists
         private bool CompareDecimalStrings(string s_one, string s_two)
         {
-            decimal one = (decimal)0;
-            decimal two = (decimal)0;
+            decimal one = 0;
+            decimal two = 0;
 
             s_one = s_one.TrimEnd(new char[] { 'm', 's' });
             s_two = s_two.TrimEnd(new char[] { 'm', 's' });
 
-            if (decimal.TryParse(s_one, floatstyle, invarient, out one) &&
-                decimal.TryParse(s_two, floatstyle, invarient, out two) &&
+            if (decimal.TryParse(s_one, floatstyle, invariant, out one) &&
+                decimal.TryParse(s_two, floatstyle, invariant, out two) &&
                 one == two)
                 return true;
 
@@ -409,8 +408,8 @@ namespace EvnoTra.Preset
             s_one = s_one.TrimEnd(new char[] { 'm', 's' });
             s_two = s_two.TrimEnd(new char[] { 'm', 's' });
 
-            if (int.TryParse(s_one, intstyle, invarient, out one) &&
-                int.TryParse(s_two, intstyle, invarient, out two) &&
+            if (int.TryParse(s_one, intstyle, invariant, out one) &&
+                int.TryParse(s_two, intstyle, invariant, out two) &&
                 one == two)
                 return true;
 
@@ -420,7 +419,7 @@ namespace EvnoTra.Preset
         private int MVSIntParse(string value)
         {
             int val = 4;
-            if (int.TryParse(value, intstyle, invarient, out val))
+            if (int.TryParse(value, intstyle, invariant, out val))
                 return val;
             else
                 return 4;
@@ -734,8 +733,7 @@ namespace EvnoTra.Preset
                 if (ItemList[i] == null)
                     continue;
 
-                PresetItem p = new PresetItem(ItemList[i].Param, ItemList[i].Value, ItemList[i].Id);
-                yield return p;
+                yield return new PresetItem(ItemList[i].Param, ItemList[i].Value, ItemList[i].Id);
             }
         }
 

@@ -281,10 +281,9 @@ namespace EvnoTra.Preset
 			{
 				if (ItemList[i] != null)
 				{
-					PresetItem p = new PresetItem(ItemList[i].Param,
-					                              ItemList[i].Value,
-					                              ItemList[i].Id);
-					yield return p;
+					yield return new PresetItem(ItemList[i].Param,
+					                            ItemList[i].Value,
+					                            ItemList[i].Id);
 				}
 			}
 		}

@@ -5,7 +5,7 @@ namespace EvnoTra.Preset
 {
 	internal abstract class PresetBase
 	{
-		public readonly System.Globalization.CultureInfo invarient = System.Globalization.CultureInfo.InvariantCulture;
+		public readonly System.Globalization.CultureInfo invariant = System.Globalization.CultureInfo.InvariantCulture;
 		public readonly System.Globalization.NumberStyles intstyle = System.Globalization.NumberStyles.Integer;
 		public readonly System.Globalization.NumberStyles floatstyle = System.Globalization.NumberStyles.Float;
 		

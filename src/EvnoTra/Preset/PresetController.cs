@@ -331,7 +331,7 @@ namespace EvnoTra.Preset
                         coms.StopBars();
                         // LoadSetupValues decides whether setup items are sent as well. The
                         // startup path in SwapFactoryPresets always sends them.
-                        if( !form.loadMultiValueList( (EasyModePreset)p, Defaults.Instance.LoadSetupValues ) )
+                        if( !form.loadMultiValueList( p, Defaults.Instance.LoadSetupValues ) )
                         {
                             form.blanketErrorReport( "PresetController.PreviewFactoryPreset Error: Preset not fully loaded... Continuing", 
                                 ErrorType.Preset );
@@ -1384,7 +1384,7 @@ namespace EvnoTra.Preset
         private int factory_size = 0;
         private int custom_size = 0;
 
-        // _current_name is the name of the preset currently in user preset(0), not nec the one from the Unit
+        // CURRENT_NAME is the name of the preset currently in user preset(0), not nec the one from the Unit
         private string CURRENT_NAME = string.Empty;
 
         private int LAST_INDEX = -1;

@@ -33,7 +33,7 @@ namespace EvnoTra.Utils
         private const int i_correctionSpeed = 14;
         private const int i_captureRange = 15;
         private const int i_loudness = 16;
-        private const int i_upadatedsp = 17;
+        private const int i_updatedsp = 17;
         private const int i_easymode = 18;
         private const int i_expertmode = 19;
         private const int i_savecpu = 20;
@@ -61,7 +61,7 @@ namespace EvnoTra.Utils
         private string e_correctionSpeed = String.Empty;
         private string e_captureRange = String.Empty;
         private string e_loudness = String.Empty;
-        private string e_upadatedsp = String.Empty;
+        private string e_updatedsp = String.Empty;
         private string e_easymode = String.Empty;
         private string e_expertmode = String.Empty;
         private string e_savecpu = String.Empty;
@@ -113,7 +113,7 @@ namespace EvnoTra.Utils
             e_t50usLabel = error;
             e_t50us = error;
             e_t75us = error;
-            e_upadatedsp = error;
+            e_updatedsp = error;
             e_expertmode = error;
             e_easymode = error;
             e_savecpu = error;
@@ -212,7 +212,7 @@ namespace EvnoTra.Utils
                                 e_t75us = fileContents;
                                 break;
                             case "UpdateDspOverNet":
-                                e_upadatedsp = fileContents;
+                                e_updatedsp = fileContents;
                                 break;
                             case "EasyMode":
                                 e_easymode = fileContents;
@@ -479,11 +479,11 @@ namespace EvnoTra.Utils
         /// </summary>
         public string UpdateDsp
         {
-            get { last = i_upadatedsp; return e_upadatedsp; }
+            get { last = i_updatedsp; return e_updatedsp; }
         }
         public int UpdateDspID
         {
-            get { return i_upadatedsp; }
+            get { return i_updatedsp; }
         }
 
         /// <summary>

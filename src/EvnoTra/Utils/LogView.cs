@@ -197,14 +197,14 @@ namespace EvnoTra.Utils
                     bool error = false;
                     // Entry 0 is this session and the stored logs follow newest first, so entry i
                     // holds stored log GetCount - i.
-                    int count = auditLog.GetCount - i;
+                    int stored_index = auditLog.GetCount - i;
 
-                    if (count > -1 && count < auditLog.GetCount)
+                    if (stored_index > -1 && stored_index < auditLog.GetCount)
                     {
                         try
                         {
-                            label = auditLog.GetLabelAtIndex(count);
-                            log = auditLog.GetLogAtIndex(count);
+                            label = auditLog.GetLabelAtIndex(stored_index);
+                            log = auditLog.GetLogAtIndex(stored_index);
                         }
                         catch (Exception ex)
                         {

@@ -14,7 +14,7 @@ namespace EvnoTra.Controls.Utils
         private TrackBar trackbar;
         private TextBox textbox;
 
-        private NumberFormatInfo invarient = NumberFormatInfo.InvariantInfo;
+        private NumberFormatInfo invariant = NumberFormatInfo.InvariantInfo;
         private decimal lastvalue;
         private int divisor = 1;
         private int actual_minimum;
@@ -40,17 +40,17 @@ namespace EvnoTra.Controls.Utils
             // shows 2.50.
             lastvalue = (decimal)trackbar.Value / this.divisor;
 
-            this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
+            this.textbox.Text = lastvalue.ToString("F2", invariant) + suffix;
         }
 
-        private string IncludeCutchars()
+        private string CommandSuffix()
         {
             // Only "s" and "m" go out with the command. Any other suffix is for display only.
             if (suffix.Equals("s") || suffix.Equals("m")) { return suffix; }
             else { return string.Empty; }
         }
 
-        private string StripNumber()
+        private string StripSuffix()
         {
             string tempval = textbox.Text.Replace(',', '.').Trim();
             char[] cutchars = suffix.ToCharArray();
@@ -66,12 +66,12 @@ namespace EvnoTra.Controls.Utils
             if (trackbar.Value < actual_minimum) { trackbar.Value = actual_minimum; }
             else if (trackbar.Value > actual_maximum) { trackbar.Value = actual_maximum; }
             decimal tempdecimal = (decimal)trackbar.Value / divisor;
-            this.textbox.Text = tempdecimal.ToString("F2", invarient) + suffix;
+            this.textbox.Text = tempdecimal.ToString("F2", invariant) + suffix;
         } //Scroll
         public void MouseUp()
         {
             decimal tempdecimal = (decimal)trackbar.Value / divisor;
-            string send = this.parameter + " " + tempdecimal.ToString("F2", invarient) + IncludeCutchars();
+            string send = this.parameter + " " + tempdecimal.ToString("F2", invariant) + CommandSuffix();
             if (coms.AutoSet(send))
             {
                 lastvalue = tempdecimal;
@@ -82,7 +82,7 @@ namespace EvnoTra.Controls.Utils
                 // A failed send puts both controls back to the last accepted value, e.g. 2.50 ×
                 // 100 = position 250.
                 trackbar.Value = (int)Math.Round(lastvalue * divisor, 0);
-                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invariant) + suffix;
             } //else
         } //MouseUp
         public void KeyDown()
@@ -92,41 +92,41 @@ namespace EvnoTra.Controls.Utils
             int tempint = 0;
             try
             {
-                string parsestring = StripNumber();
-                inputdecimal = decimal.Parse(parsestring, invarient);
+                string parsestring = StripSuffix();
+                inputdecimal = decimal.Parse(parsestring, invariant);
                 tempdecimal = (inputdecimal * divisor);
                 tempint = (int)Math.Round(tempdecimal, 0);
             } //try
             catch (Exception)
             {
                 form.blanketErrorReport("Error [Value \"" + textbox.Text + "\" is not in the correct format] Please try again...", ErrorType.Status);
-                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invariant) + suffix;
                 return;
             } //catch
             // Bounds are in trackbar units and are checked before rounding. With divisor 100 and
             // maximum 1000, 10.00 passes but 10.004 (1000.4) is rejected.
             if (tempdecimal <= actual_maximum && tempdecimal >= actual_minimum)
             {
-                string send = this.parameter + " " + inputdecimal.ToString("F2", invarient) + IncludeCutchars();
+                string send = this.parameter + " " + inputdecimal.ToString("F2", invariant) + CommandSuffix();
 
                 if (coms.AutoSet(send))
                 {
                     lastvalue = inputdecimal;
                     // Controls and the undo stack change only after the device accepts the
                     // command.
-                    trackbar.Value = (int)tempint;
-                    this.textbox.Text = inputdecimal.ToString("F2", invarient) + suffix;
+                    trackbar.Value = tempint;
+                    this.textbox.Text = inputdecimal.ToString("F2", invariant) + suffix;
                     form.updateUndoStack(send);
                 }//if
                 else
                 {
-                    this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
+                    this.textbox.Text = lastvalue.ToString("F2", invariant) + suffix;
                 } //else
             }//if
             else
             {
                 form.blanketErrorReport("Error [Value \"" + textbox.Text + "\" is out-of-bounds] Please try again...", ErrorType.Status);
-                this.textbox.Text = lastvalue.ToString("F2", invarient) + suffix;
+                this.textbox.Text = lastvalue.ToString("F2", invariant) + suffix;
             } //else
         } //KeyDown
 
@@ -158,7 +158,7 @@ namespace EvnoTra.Controls.Utils
             int tempint = 0;
             try
             {
-                tempdecimal = decimal.Parse(parsestring, invarient);
+                tempdecimal = decimal.Parse(parsestring, invariant);
                 // Converts between the reported unit and the shown unit. For example "250ms" with
                 // suffix "s" gives 0.25, and "0.25s" with suffix "m" gives 250.
                 if (cutstring.StartsWith("m") && suffix.Equals("s")) { tempdecimal /= 1000; } 
@@ -176,8 +176,8 @@ namespace EvnoTra.Controls.Utils
             // stay unchanged.
             if (tempdecimalparsed <= actual_maximum && tempdecimalparsed >= actual_minimum)
             {
-                this.trackbar.Value = (int)tempint;
-                this.textbox.Text = tempdecimal.ToString("F2", invarient) + suffix;
+                this.trackbar.Value = tempint;
+                this.textbox.Text = tempdecimal.ToString("F2", invariant) + suffix;
                 this.lastvalue = tempdecimal;
             } //if
             else

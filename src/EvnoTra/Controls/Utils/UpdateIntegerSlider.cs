@@ -14,7 +14,7 @@ namespace EvnoTra.Controls.Utils
         TrackBar trackbar;
         TextBox textbox;
         int lastvalue;
-        IFormatProvider invarient = NumberFormatInfo.InvariantInfo;
+        IFormatProvider invariant = NumberFormatInfo.InvariantInfo;
         NumberStyles int_style = NumberStyles.Integer;
         int actual_minimum;
         int actual_maximum;
@@ -46,7 +46,7 @@ namespace EvnoTra.Controls.Utils
 
             if (textbox != null)
             {
-                textbox.Text = lastvalue.ToString(invarient) + suffix;
+                textbox.Text = lastvalue.ToString(invariant) + suffix;
             }
         }
 
@@ -65,7 +65,7 @@ namespace EvnoTra.Controls.Utils
 
             if (textbox != null)
             {//Semirealtime...
-                textbox.Text = trackbar.Value.ToString(invarient) + suffix;
+                textbox.Text = trackbar.Value.ToString(invariant) + suffix;
             }
         }
 
@@ -73,7 +73,7 @@ namespace EvnoTra.Controls.Utils
         {
             // The command is the parameter name, a space, then the value in invariant digits, so
             // it reads the same on any system locale.
-            string command = this.parameter + " " + trackbar.Value.ToString(invarient);
+            string command = this.parameter + " " + trackbar.Value.ToString(invariant);
 
             // If the device rejects the value, the slider snaps back to the last accepted value
             // and nothing is pushed to undo.
@@ -92,7 +92,7 @@ namespace EvnoTra.Controls.Utils
             //Final Update
             if (textbox != null)
             {
-                textbox.Text = trackbar.Value.ToString(invarient) + suffix;
+                textbox.Text = trackbar.Value.ToString(invariant) + suffix;
             }
         }
 
@@ -122,7 +122,7 @@ namespace EvnoTra.Controls.Utils
 
                 if (textbox != null)
                 {
-                    textbox.Text = trackbar.Value.ToString(invarient) + suffix;
+                    textbox.Text = trackbar.Value.ToString(invariant) + suffix;
                 }
             }
             else
