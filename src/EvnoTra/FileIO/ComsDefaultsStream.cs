@@ -15,7 +15,7 @@ namespace EvnoTra.FileIO
             {
                 // Every use of this class resolves to the same defaults folder for the current
                 // user.
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"\Selrolio\VELTAFEN3\Defaults");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), @"\Selrolio\VELTAFEN3\Defaults");
             }
             catch (Exception)
             {
@@ -27,7 +27,7 @@ namespace EvnoTra.FileIO
         {
             try
             {
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

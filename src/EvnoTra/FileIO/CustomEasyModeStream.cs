@@ -14,7 +14,7 @@ namespace EvnoTra.FileIO
 
             try
             {
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Presets\EasyMode");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Presets\EasyMode");
             }
             catch (Exception)
             {
@@ -28,7 +28,7 @@ namespace EvnoTra.FileIO
             {
                 // Writes within the EasyMode presets folder, not the bundled read-only easy-mode
                 // data.
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

@@ -14,7 +14,7 @@ namespace EvnoTra.FileIO
             {
                 // Easy-mode presets are a subfolder of this folder, so both share one Presets
                 // root.
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Presets");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Presets");
             }
             catch (Exception)
             {
@@ -26,7 +26,7 @@ namespace EvnoTra.FileIO
         {
             try
             {
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

@@ -14,7 +14,7 @@ namespace EvnoTra.FileIO
             try
             {
                 // Uses the same Documents root as the logs and presets, in a Daypart subfolder.
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Daypart");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\Daypart");
             }
             catch (Exception)
             {
@@ -26,7 +26,7 @@ namespace EvnoTra.FileIO
         {
             try
             {
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

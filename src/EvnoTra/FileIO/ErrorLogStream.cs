@@ -12,7 +12,7 @@ namespace EvnoTra.FileIO
             iostream = new IOStream();
             try
             {
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\ErrorLogs");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\ErrorLogs");
             }
             catch (Exception)
             {
@@ -26,7 +26,7 @@ namespace EvnoTra.FileIO
             {
                 // Writes the given file name within the ErrorLogs folder set up by the
                 // constructor.
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

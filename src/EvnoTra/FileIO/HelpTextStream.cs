@@ -26,7 +26,7 @@ namespace EvnoTra.FileIO
         {
             try
             {
-                iostream.ReadFileInPath(@file_name);
+                iostream.ReadFileInPath(file_name);
             }
             catch (Exception)
             {

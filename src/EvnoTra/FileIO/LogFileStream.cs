@@ -13,7 +13,7 @@ namespace EvnoTra.FileIO
             iostream = new IOStream();
             try
             {
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller");
             }
             catch (Exception)
             {
@@ -27,7 +27,7 @@ namespace EvnoTra.FileIO
             {
                 // The name is passed on as given, so it is resolved inside the Documents log
                 // folder.
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {

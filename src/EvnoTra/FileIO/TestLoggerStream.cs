@@ -14,7 +14,7 @@ namespace EvnoTra.FileIO
             try
             {
                 // This is kept apart from ordinary logs, which sit directly in the parent folder.
-                iostream.OpenCreateFolder(@Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\TestLogger");
+                iostream.OpenCreateFolder(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"\Veltafen-3 Controller\TestLogger");
             }
             catch (Exception)
             {
@@ -26,7 +26,7 @@ namespace EvnoTra.FileIO
         {
             try
             {
-                iostream.WriteFileInPath(@file_name);
+                iostream.WriteFileInPath(file_name);
             }
             catch (Exception)
             {
