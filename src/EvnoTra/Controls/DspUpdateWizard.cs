@@ -734,7 +734,7 @@ namespace EvnoTra.Controls
                             }
 
                             Thread.Sleep(1000);
-                            if (!coms.UpdateBrickAndClear("y")) // reboot (authenticate) bryck
+                            if (!coms.UpdateBrickAndClear("y")) // reboot (authenticate) brick
                             {
                                 throw new ArgumentException("UpdateDsp.DoUpload: Write \"y\" error");
                             }
